@@ -115,14 +115,30 @@ public partial class Contra : System.Web.UI.Page
         txt_fromdate.Text = currentDate;
         txt_fromdate.Enabled = true;
         txt_fromdate.ReadOnly = true;
-        txtend.Text = currentDate;
-        txtend.Enabled = true;
+        Txt_Todate.Text = currentDate;
+        Txt_Todate.Enabled = true;
 
         ImgBtnFrmDt.Visible = false;
         ImgBtntEnd.Visible = false;
 
         pnlCash.Visible = false;
         pnlBank.Visible = false;
+    }
+    #endregion
+
+    #region GetPreparerDetails
+    // The signed-in staff member prepares the entries, so both deposit forms start with them as the
+    // responsible person and the depositor, with their department, designation and category.
+    protected void GetPreparerDetails()
+    {
+        DataTable staff = dal.GetTable("select s.EMP_NAME_VCH, d.DEPT_NAME_VCH, s.DESIGNATION_VCH, s.CATEGORY_VCH from gen_stafftab s left join gen_departmenttab d on d.DEPT_CODE_INT = s.DEPT_CODE_INT where s.EMPNO_INT = @p0", Convert.ToInt32(Session["EmpNo"]));
+        if (staff.Rows.Count == 0)
+            return;
+        DataRow row = staff.Rows[0];
+        Txt_respnspersorns.Text = Txt_respnspersornbank.Text = row[0].ToString();
+        txt_deptname.Text = txt_dptbank.Text = row[1].ToString();
+        txt_desig.Text = txt_dptdesg.Text = row[2].ToString();
+        txt_cat.Text = txt_dptcat.Text = row[3].ToString();
     }
     #endregion
     #endregion
@@ -147,6 +163,180 @@ public partial class Contra : System.Web.UI.Page
     protected void gridView1_RowCreated(object sender, GridViewRowEventArgs e)
     {
         dal.tableheader(e);
+    }
+    #endregion
+
+    #region deposit
+    protected void Txt_accno_OnTextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void Txt_respnspersornbank_OnTextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void Txt_respnspersorns_OnTextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void Txtbankname_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void bankgrid_pg_DataBound(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnDeposit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnminus_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnplus_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnresponspersorn_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnresponspersornbank_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsavebank_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsavepetty_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddl_Ledger_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddl_header_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddl_searchby_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void imagebtnpopclose2_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void imagebtnpopclose_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void rb_bank_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rb_dept_OnCheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rb_petty_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void txt_AccName_textChanged(object sender, EventArgs e)
+    {
+    }
+    #endregion
+
+    #region withdraw
+    protected void btn_save_bank_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_with_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnbankwith_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsavewith_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlbank_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlhead_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlledg_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rb_banks_OnCheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rb_pety_OnCheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rb_with_OnCheckedChanged(object sender, EventArgs e)
+    {
+    }
+    #endregion
+
+    #region report
+    protected void FpSpread1_CellClick(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void FpSpread1_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void FpSpread1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnExcel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnSearch_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnprintmaster_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlclg_indexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddltype_indexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rb_entry_OnCheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rb_report_OnCheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void txtfrom_TextChanged(object sender, EventArgs e)
+    {
     }
     #endregion
 }

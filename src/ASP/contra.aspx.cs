@@ -4,12 +4,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using DravanoDataAccess;
-using HR;
 using System.Web.Security;
 using System.Drawing;
 using System.Web.UI.HtmlControls;
-using Printing;
 using System.Data.Sql;
 using System.Security.Cryptography;
 namespace ASP {

@@ -1,30 +1,6 @@
 namespace ASP {
-    #line 14 "J:\misalix_new1[1]\FinanceMod\Contra.aspx"
-    using MenuControl;
-    
-    #line default
-    #line hidden
-    
-    #line 18 "J:\misalix_new1[1]\FinanceMod\Contra.aspx"
-    using FarPoint.Web.Spread.Model;
-    
-    #line default
-    #line hidden
-    
     #line 15 "J:\misalix_new1[1]\FinanceMod\Contra.aspx"
     using FarPoint.Web.Spread;
-    
-    #line default
-    #line hidden
-    
-    #line 17 "J:\misalix_new1[1]\FinanceMod\Contra.aspx"
-    using FarPoint.Web.Spread.Chart;
-    
-    #line default
-    #line hidden
-    
-    #line 21 "J:\misalix_new1[1]\FinanceMod\Contra.aspx"
-    using InfoSoftGlobal;
     
     #line default
     #line hidden
@@ -53,7 +29,7 @@ namespace ASP {
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public partial class financemod_contra_aspx : global::Contra, System.Web.IHttpHandler {
+    public partial class financemod_contra_aspx : global::Contra, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         

@@ -4,7 +4,7 @@ namespace ASP {
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class financemod_dfcr_report_aspx : DFCR_Report, global::System.Web.IHttpHandler {
+    public class financemod_dfcr_report_aspx : DFCR_Report, global::System.Web.IHttpHandler, global::System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         

@@ -1,0 +1,89 @@
+-- Schema of the finance module. Names are the ones the pages and DAL use; PostgreSQL folds them to lower case.
+
+create table gen_collegetab (
+    COLLEGECODE_INT int primary key,
+    COLLNAME_VCH varchar(100) not null,
+    ACRONYM_VCH varchar(20)
+);
+
+create table gen_departmenttab (
+    DEPT_CODE_INT int primary key,
+    DEPT_NAME_VCH varchar(100) not null,
+    COLLEGECODE_INT int references gen_collegetab
+);
+
+create table gen_stafftab (
+    EMPNO_INT int primary key,
+    STAFFCODE_VCH varchar(20) not null unique,
+    EMP_NAME_VCH varchar(100) not null,
+    DEPT_CODE_INT int references gen_departmenttab,
+    DESIGNATION_VCH varchar(50),
+    CATEGORY_VCH varchar(50),
+    COLLEGECODE_INT int references gen_collegetab
+);
+
+create table FINCLOUDMASTER (
+    AMD_CLOUDID_INT int primary key,
+    CLOUDNAME_VCH varchar(100),
+    ENABLEBANKRECEIPTS_INT int not null default 0
+);
+
+create table FIN_USERMASTER (
+    USERID_INT int primary key,
+    USERNAME_VCH varchar(50) not null unique,
+    -- hex SHA-256 of the password
+    PASSWORD_VCH varchar(64) not null,
+    EMPNO_INT int not null references gen_stafftab,
+    SHIFTID_INT int not null,
+    CLOUDID_INT int references FINCLOUDMASTER
+);
+
+create table FIN_MENUMASTER (
+    MENUID_INT int primary key,
+    MENUNAME_VCH varchar(100) not null,
+    MENUURL_VCH varchar(200) not null,
+    APPSTATUS_VCH varchar(20)
+);
+
+create table FIN_ACCOUNTMASTER (
+    ACCOUNTID_INT int primary key,
+    SHIFTID_INT int,
+    BANKACCOUNTNO_VCH varchar(30) not null unique,
+    ACCOUNTNAME_VCH varchar(100),
+    BANKNAME_VCH varchar(100),
+    BRANCH_VCH varchar(100),
+    COLLEGECODE_INT int references gen_collegetab
+);
+
+-- Petty cash entries; status_int 0 marks an entry that counts in the balance.
+create table pty_pettycashmast_tab (
+    PTY_ID_INT serial primary key,
+    TRANS_NO_INT int,
+    TRANS_DATE_DT date not null,
+    amount_db numeric(12, 2) not null,
+    status_int int not null default 0,
+    NARRATION_VCH varchar(200)
+);
+
+-- Reference numbers given to contra entries.
+create table prm_refenceDet_tab (
+    TRANS_NO_INT int primary key,
+    TRANS_DATE_DT date not null
+);
+
+-- Fee receipts; PAYMODE_INT 1 is cash.
+create table fin_feereceipt_tab (
+    RECEIPTID_INT serial primary key,
+    RECEIPTNO_VCH varchar(20) not null,
+    RECEIPT_DT date not null,
+    COLLEGECODE_INT int references gen_collegetab,
+    PAYMODE_INT int not null,
+    AMOUNT_DB numeric(12, 2) not null,
+    USERID_INT int references FIN_USERMASTER
+);
+
+-- Cash each user has collected, by institution: what the user has to deposit in the bank.
+create view acc_inst_vw as
+    select USERID_INT as empno_int, COLLEGECODE_INT as collegecode_int, sum(AMOUNT_DB) as acc_inst_wise_totalamt
+    from fin_feereceipt_tab where PAYMODE_INT = 1
+    group by USERID_INT, COLLEGECODE_INT;

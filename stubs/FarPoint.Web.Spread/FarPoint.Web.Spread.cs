@@ -1,0 +1,136 @@
+// Stand-in for FarPoint.Web.Spread (a commercial grid, not served by any package registry): a spread
+// of sheets kept in view state, rendered as an HTML table, raising CellClick and ButtonCommand on
+// postback. Only the members the finance pages call are here.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace FarPoint.Web.Spread
+{
+    public delegate void SpreadCommandEventHandler(object sender, SpreadCommandEventArgs e);
+
+    public class SpreadCommandEventArgs : CommandEventArgs
+    {
+        public SpreadCommandEventArgs(string commandName, object commandArgument) : base(commandName, commandArgument) { }
+    }
+
+    public class Cell
+    {
+        public string Text { get; set; } = "";
+    }
+
+    public class Cells
+    {
+        readonly SheetView sheet;
+
+        internal Cells(SheetView sheet) { this.sheet = sheet; }
+
+        public Cell this[int row, int column]
+        {
+            get
+            {
+                string key = row + "," + column;
+                Cell cell;
+                if (!sheet.cells.TryGetValue(key, out cell))
+                    sheet.cells[key] = cell = new Cell();
+                return cell;
+            }
+        }
+    }
+
+    public class SheetView
+    {
+        internal Dictionary<string, Cell> cells = new Dictionary<string, Cell>();
+
+        public SheetView() { Cells = new Cells(this); }
+
+        public string SheetName { get; set; }
+        public Color SelectionBackColor { get; set; }
+        public int RowCount { get; set; }
+        public int ColumnCount { get; set; }
+        public int ActiveRow { get; set; } = -1;
+        public Cells Cells { get; private set; }
+
+        internal object Save()
+        {
+            string[] texts = new string[RowCount * ColumnCount];
+            for (int r = 0; r < RowCount; r++)
+                for (int c = 0; c < ColumnCount; c++)
+                    texts[r * ColumnCount + c] = Cells[r, c].Text;
+            return new object[] { RowCount, ColumnCount, ActiveRow, texts };
+        }
+
+        internal void Load(object state)
+        {
+            object[] s = (object[])state;
+            RowCount = (int)s[0];
+            ColumnCount = (int)s[1];
+            ActiveRow = (int)s[2];
+            string[] texts = (string[])s[3];
+            cells.Clear();
+            for (int i = 0; i < texts.Length; i++)
+                Cells[i / ColumnCount, i % ColumnCount].Text = texts[i];
+        }
+    }
+
+    public class SheetViewCollection : List<SheetView> { }
+
+    public class FpSpread : WebControl, IPostBackEventHandler
+    {
+        public FpSpread() : base(HtmlTextWriterTag.Table) { }
+
+        public SheetViewCollection Sheets { get; } = new SheetViewCollection();
+
+        public event SpreadCommandEventHandler CellClick;
+        public event SpreadCommandEventHandler ButtonCommand;
+
+        protected override object SaveViewState()
+        {
+            return new object[] { base.SaveViewState(), Sheets.ConvertAll(s => s.Save()).ToArray() };
+        }
+
+        protected override void LoadViewState(object savedState)
+        {
+            object[] s = (object[])savedState;
+            base.LoadViewState(s[0]);
+            object[] sheets = (object[])s[1];
+            for (int i = 0; i < sheets.Length && i < Sheets.Count; i++)
+                Sheets[i].Load(sheets[i]);
+        }
+
+        /// <summary>The argument is "CellClick,row,column" or "ButtonCommand,row,column".</summary>
+        public void RaisePostBackEvent(string eventArgument)
+        {
+            string[] a = eventArgument.Split(',');
+            SheetView sheet = Sheets[0];
+            sheet.ActiveRow = int.Parse(a[1]);
+            SpreadCommandEventArgs e = new SpreadCommandEventArgs(a[0], a[1] + "," + a[2]);
+            SpreadCommandEventHandler handler = a[0] == "ButtonCommand" ? ButtonCommand : CellClick;
+            if (handler != null)
+                handler(this, e);
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            if (Sheets.Count == 0)
+                return;
+            SheetView sheet = Sheets[0];
+            for (int r = 0; r < sheet.RowCount; r++)
+            {
+                if (r == sheet.ActiveRow && !sheet.SelectionBackColor.IsEmpty)
+                    writer.AddStyleAttribute(HtmlTextWriterStyle.BackgroundColor, ColorTranslator.ToHtml(sheet.SelectionBackColor));
+                writer.RenderBeginTag(HtmlTextWriterTag.Tr);
+                for (int c = 0; c < sheet.ColumnCount; c++)
+                {
+                    writer.AddAttribute(HtmlTextWriterAttribute.Onclick, Page.ClientScript.GetPostBackEventReference(this, "CellClick," + r + "," + c));
+                    writer.RenderBeginTag(HtmlTextWriterTag.Td);
+                    writer.WriteEncodedText(sheet.Cells[r, c].Text);
+                    writer.RenderEndTag();
+                }
+                writer.RenderEndTag();
+            }
+        }
+    }
+}
