@@ -189,6 +189,7 @@ public partial class Contra : System.Web.UI.Page
 
     protected void btnDeposit_Click(object sender, EventArgs e)
     {
+        popwindow.Visible = true;
     }
 
     protected void btnminus_Click(object sender, EventArgs e)
@@ -233,18 +234,27 @@ public partial class Contra : System.Web.UI.Page
 
     protected void imagebtnpopclose_Click(object sender, ImageClickEventArgs e)
     {
+        popwindow.Visible = false;
     }
 
     protected void rb_bank_CheckedChanged(object sender, EventArgs e)
     {
+        Petty.Visible = false;
+        Bank.Visible = true;
     }
 
     protected void rb_dept_OnCheckedChanged(object sender, EventArgs e)
     {
+        btnDeposit.Visible = true;
+        divwith.Visible = false;
+        divpety.Visible = false;
+        divbank.Visible = false;
     }
 
     protected void rb_petty_CheckedChanged(object sender, EventArgs e)
     {
+        Petty.Visible = true;
+        Bank.Visible = false;
     }
 
     protected void txt_AccName_textChanged(object sender, EventArgs e)

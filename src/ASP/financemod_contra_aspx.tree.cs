@@ -545,6 +545,7 @@ namespace ASP {
         private void @__BuildControlTree(financemod_contra_aspx @__ctrl) {
             @__ctrl.Title = "";
             @__ctrl.MasterPageFile = "~/FinanceMod/FinanceSubSiteMaster.master";
+            @__ctrl.EnableEventValidation = false;
             this.InitializeCulture();
             this.AddContentTemplate("head", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent1)));
             this.AddContentTemplate("MainContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent2)));

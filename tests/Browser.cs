@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+
+/// <summary>
+/// Drives the running site as a browser does: keeps the session cookie and posts each page's form
+/// back with its hidden fields, the values of its inputs and the event target.
+/// </summary>
+public class Browser
+{
+    public static readonly string Site = Environment.GetEnvironmentVariable("FINANCE_URL") ?? "http://127.0.0.1:8080";
+
+    readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+
+    public Uri Url { get; private set; }
+    public string Html { get; private set; }
+
+    public async Task<string> Get(string path)
+    {
+        return await Read(await client.GetAsync(new Uri(Url ?? new Uri(Site), path)));
+    }
+
+    async Task<string> Read(HttpResponseMessage response)
+    {
+        Url = response.RequestMessage.RequestUri;
+        Html = await response.Content.ReadAsStringAsync();
+        return Html;
+    }
+
+    /// <summary>The tag of the element whose id ends with "_" + id (or is id).</summary>
+    public string Tag(string id)
+    {
+        Match m = Regex.Match(Html, "<(input|select|textarea|span|div|a)[^>]*id=\"(?:[^\"]*_)?" + id + "\"[^>]*>", RegexOptions.Singleline);
+        return m.Success ? m.Value : null;
+    }
+
+    static string Attr(string tag, string name)
+    {
+        Match m = Regex.Match(tag ?? "", "\\s" + name + "=\"([^\"]*)\"");
+        return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+    }
+
+    public string Value(string id) { return Attr(Tag(id), "value"); }
+
+    public string Text(string id)
+    {
+        Match m = Regex.Match(Html, "<(span|div|textarea)[^>]*id=\"(?:[^\"]*_)?" + id + "\"[^>]*>(.*?)</\\1>", RegexOptions.Singleline);
+        return m.Success ? WebUtility.HtmlDecode(m.Groups[2].Value) : null;
+    }
+
+    public string Name(string id) { return Attr(Tag(id), "name"); }
+
+    Dictionary<string, string> Form()
+    {
+        Dictionary<string, string> form = new Dictionary<string, string>();
+        foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
+        {
+            string name = Attr(m.Value, "name"), type = Attr(m.Value, "type") ?? "text";
+            if (name == null || type == "submit" || type == "image" || type == "button")
+                continue;
+            if ((type == "checkbox" || type == "radio") && !m.Value.Contains("checked"))
+                continue;
+            form[name] = Attr(m.Value, "value") ?? (type == "checkbox" ? "on" : "");
+        }
+        foreach (Match m in Regex.Matches(Html, "<select[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+        {
+            Match option = Regex.Match(m.Groups[2].Value, "<option[^>]*selected=\"selected\"[^>]*value=\"([^\"]*)\"");
+            if (!option.Success)
+                option = Regex.Match(m.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"");
+            if (option.Success)
+                form[WebUtility.HtmlDecode(m.Groups[1].Value)] = WebUtility.HtmlDecode(option.Groups[1].Value);
+        }
+        return form;
+    }
+
+    /// <summary>Posts the form back with the given values (keyed by control id) and event target.</summary>
+    public async Task<string> Post(Dictionary<string, string> values, string eventTarget = "")
+    {
+        Dictionary<string, string> form = Form();
+        foreach (KeyValuePair<string, string> v in values ?? new Dictionary<string, string>())
+            form[Name(v.Key) ?? v.Key] = v.Value;
+        form["__EVENTTARGET"] = eventTarget;
+        string action = Attr(Regex.Match(Html, "<form[^>]*>").Value, "action");
+        return await Read(await client.PostAsync(new Uri(Url, action), new FormUrlEncodedContent(form)));
+    }
+
+    public Task<string> Fill(string id, string text) { return Post(new Dictionary<string, string> { { id, text } }); }
+
+    /// <summary>Clicks a submit button.</summary>
+    public Task<string> Click(string id, Dictionary<string, string> values = null)
+    {
+        values = new Dictionary<string, string>(values ?? new Dictionary<string, string>());
+        values[Name(id)] = Value(id);
+        return Post(values);
+    }
+
+    /// <summary>Checks a radio button or check box whose change posts back.</summary>
+    public Task<string> Check(string id)
+    {
+        string tag = Tag(id);
+        string target = Regex.Match(tag, @"__doPostBack\(\\?'([^'\\]+)").Groups[1].Value;
+        return Post(new Dictionary<string, string> { { Attr(tag, "name"), Attr(tag, "value") ?? "on" } }, target);
+    }
+
+    public async Task SignIn(string user = "finance", string password = "finance123")
+    {
+        await Get("/loginpage.aspx");
+        await Click("btn_login", new Dictionary<string, string> { { "txt_username", user }, { "txt_password", password } });
+    }
+
+    /// <summary>Follows the menu link of the given name.</summary>
+    public async Task<string> Menu(string name)
+    {
+        Match m = Regex.Match(Html, "<a href=\"([^\"]*)\"[^>]*>" + name + "</a>");
+        return await Get(WebUtility.HtmlDecode(m.Groups[1].Value));
+    }
+}
