@@ -55,20 +55,58 @@ create table FIN_ACCOUNTMASTER (
     COLLEGECODE_INT int references gen_collegetab
 );
 
+create table FIN_HEADERMASTER (
+    HEADER_ID_INT int primary key,
+    HEADERNAME_VCH varchar(100) not null,
+    COLLEGECODE_INT int references gen_collegetab
+);
+
+create table FIN_LEDGERMASTER (
+    LEDGER_ID_INT int primary key,
+    LEDGERNAME_VCH varchar(100) not null,
+    LEDGERACR_VCH varchar(20),
+    HEADER_ID_INT int not null references FIN_HEADERMASTER
+);
+
+-- The narrations offered for petty cash entries.
+create table FIN_NARRATIONMASTER (
+    NARRATION_ID_INT serial primary key,
+    NARRATION_VCH varchar(200) not null unique
+);
+
+-- Contra entries, one a reference number: TRANS_TYPE_VCH is Petty Deposit, Bank Deposit, Petty Withdraw
+-- or Bank Withdraw.
+create table prm_refenceDet_tab (
+    TRANS_NO_INT int primary key,
+    TRANS_DATE_DT date not null,
+    TRANS_TYPE_VCH varchar(20) not null,
+    COLLEGECODE_INT int references gen_collegetab,
+    HEADER_ID_INT int references FIN_HEADERMASTER,
+    LEDGER_ID_INT int references FIN_LEDGERMASTER,
+    ACCOUNTID_INT int references FIN_ACCOUNTMASTER,
+    PERSON_VCH varchar(100),
+    NARRATION_VCH varchar(200),
+    AMOUNT_DB numeric(12, 2) not null,
+    EMPNO_INT int references gen_stafftab
+);
+
 -- Petty cash entries; status_int 0 marks an entry that counts in the balance.
 create table pty_pettycashmast_tab (
     PTY_ID_INT serial primary key,
-    TRANS_NO_INT int,
+    TRANS_NO_INT int references prm_refenceDet_tab,
     TRANS_DATE_DT date not null,
     amount_db numeric(12, 2) not null,
     status_int int not null default 0,
     NARRATION_VCH varchar(200)
 );
 
--- Reference numbers given to contra entries.
-create table prm_refenceDet_tab (
-    TRANS_NO_INT int primary key,
-    TRANS_DATE_DT date not null
+-- Money in and out of the bank accounts, signed: a deposit is positive.
+create table FIN_BANKTRANS_TAB (
+    BANKTRANS_ID_INT serial primary key,
+    TRANS_NO_INT int references prm_refenceDet_tab,
+    ACCOUNTID_INT int not null references FIN_ACCOUNTMASTER,
+    TRANS_DATE_DT date not null,
+    AMOUNT_DB numeric(12, 2) not null
 );
 
 -- Fee receipts; PAYMODE_INT 1 is cash.

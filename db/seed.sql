@@ -27,7 +27,21 @@ insert into FIN_ACCOUNTMASTER values
     (1, 1, '5012004578', 'Riverside College Fees', 'State Bank', 'Main Road', 1),
     (2, null, '6023115689', 'Riverside Engineering Fees', 'City Bank', 'Lake View', 2);
 
-insert into prm_refenceDet_tab values (1, current_date);
+insert into FIN_HEADERMASTER values
+    (1, 'Office Expenses', 1),
+    (2, 'Tuition Fee', 1),
+    (3, 'Hostel Fee', 2);
+
+insert into FIN_LEDGERMASTER values
+    (1, 'Stationery', 'STN', 1),
+    (2, 'Postage', 'PST', 1),
+    (3, 'Tuition Fee I Year', 'TF1', 2),
+    (4, 'Tuition Fee II Year', 'TF2', 2),
+    (5, 'Hostel Rent', 'HR', 3);
+
+insert into FIN_NARRATIONMASTER (NARRATION_VCH) values ('Cash deposited'), ('Petty cash refill');
+
+insert into prm_refenceDet_tab values (1, current_date, 'Petty Deposit', 1, 1, 1, null, 'Anitha Raman', 'Opening balance', 5000, 101);
 
 insert into pty_pettycashmast_tab (TRANS_NO_INT, TRANS_DATE_DT, amount_db, status_int, NARRATION_VCH) values
     (1, current_date, 5000, 0, 'Opening balance');

@@ -2,6 +2,10 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
+using System.Globalization;
+using System.Web;
+using System.Web.Services;
+using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
@@ -95,6 +99,8 @@ public partial class Contra : System.Web.UI.Page
 
                 GetPreparerDetails();
             }
+            else if (popwindow2.Visible)
+                staffFilter();
         }
         catch (Exception ex)
         {
@@ -131,14 +137,42 @@ public partial class Contra : System.Web.UI.Page
     // responsible person and the depositor, with their department, designation and category.
     protected void GetPreparerDetails()
     {
-        DataTable staff = dal.GetTable("select s.EMP_NAME_VCH, d.DEPT_NAME_VCH, s.DESIGNATION_VCH, s.CATEGORY_VCH from gen_stafftab s left join gen_departmenttab d on d.DEPT_CODE_INT = s.DEPT_CODE_INT where s.EMPNO_INT = @p0", Convert.ToInt32(Session["EmpNo"]));
-        if (staff.Rows.Count == 0)
-            return;
-        DataRow row = staff.Rows[0];
-        Txt_respnspersorns.Text = Txt_respnspersornbank.Text = row[0].ToString();
-        txt_deptname.Text = txt_dptbank.Text = row[1].ToString();
-        txt_desig.Text = txt_dptdesg.Text = row[2].ToString();
-        txt_cat.Text = txt_dptcat.Text = row[3].ToString();
+        DataRow row = staffRow("EMPNO_INT", Convert.ToInt32(Session["EmpNo"]));
+        showStaff(row, Txt_respnspersorns, txt_deptname, txt_desig, txt_cat);
+        showStaff(row, Txt_respnspersornbank, txt_dptbank, txt_dptdesg, txt_dptcat);
+    }
+    #endregion
+
+    #region staff
+    // Name, department, designation and category of the staff member whose keyColumn holds value.
+    protected DataRow staffRow(string keyColumn, object value)
+    {
+        DataTable staff = dal.GetTable("select s.EMP_NAME_VCH, d.DEPT_NAME_VCH, s.DESIGNATION_VCH, s.CATEGORY_VCH from gen_stafftab s left join gen_departmenttab d on d.DEPT_CODE_INT = s.DEPT_CODE_INT where s." + keyColumn + " = @p0", value);
+        return staff.Rows.Count == 0 ? null : staff.Rows[0];
+    }
+
+    protected void showStaff(DataRow row, TextBox name, TextBox dept, TextBox desig, TextBox cat)
+    {
+        if (row != null)
+            name.Text = row[0].ToString();
+        TextBox[] details = { dept, desig, cat };
+        for (int i = 0; i < details.Length; i++)
+            if (details[i] != null)
+                details[i].Text = row == null ? "" : row[i + 1].ToString();
+    }
+
+    // At most count staff names starting with prefix, of a college and department where given.
+    static string[] staffNames(string prefixText, int count, object college, object dept)
+    {
+        return firstColumn(new DAL().GetTable("select EMP_NAME_VCH from gen_stafftab where EMP_NAME_VCH ilike @p0 || '%' and (@p1::int is null or COLLEGECODE_INT = @p1::int) and (@p2::int is null or DEPT_CODE_INT = @p2::int) order by EMP_NAME_VCH limit @p3", prefixText ?? "", college, dept, count));
+    }
+
+    static string[] firstColumn(DataTable table)
+    {
+        string[] list = new string[table.Rows.Count];
+        for (int i = 0; i < list.Length; i++)
+            list[i] = table.Rows[i][0].ToString();
+        return list;
     }
     #endregion
     #endregion
@@ -167,80 +201,18 @@ public partial class Contra : System.Web.UI.Page
     #endregion
 
     #region deposit
-    protected void Txt_accno_OnTextChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void Txt_respnspersornbank_OnTextChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void Txt_respnspersorns_OnTextChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void Txtbankname_TextChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void bankgrid_pg_DataBound(object sender, EventArgs e)
-    {
-    }
-
     protected void btnDeposit_Click(object sender, EventArgs e)
     {
         popwindow.Visible = true;
-    }
-
-    protected void btnminus_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnplus_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnresponspersorn_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnresponspersornbank_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnsavebank_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnsavepetty_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddl_Ledger_SelectedIndexChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddl_header_SelectedIndexChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddl_searchby_SelectedIndexChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void imagebtnpopclose2_Click(object sender, ImageClickEventArgs e)
-    {
+        bindList(ddl_header, "select HEADER_ID_INT, HEADERNAME_VCH from FIN_HEADERMASTER order by HEADERNAME_VCH");
+        ddl_header_SelectedIndexChanged(sender, e);
+        bindNarrations();
+        txtptydt.Text = txtbkdt.Text = currentDate;
     }
 
     protected void imagebtnpopclose_Click(object sender, ImageClickEventArgs e)
     {
         popwindow.Visible = false;
-    }
-
-    protected void rb_bank_CheckedChanged(object sender, EventArgs e)
-    {
-        Petty.Visible = false;
-        Bank.Visible = true;
     }
 
     protected void rb_dept_OnCheckedChanged(object sender, EventArgs e)
@@ -257,8 +229,269 @@ public partial class Contra : System.Web.UI.Page
         Bank.Visible = false;
     }
 
+    protected void rb_bank_CheckedChanged(object sender, EventArgs e)
+    {
+        Petty.Visible = false;
+        Bank.Visible = true;
+    }
+
+    protected void ddl_header_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        bindList(ddlledger, "select LEDGER_ID_INT, LEDGERNAME_VCH from FIN_LEDGERMASTER where HEADER_ID_INT = @p0 order by LEDGERNAME_VCH", Convert.ToInt32(ddl_header.SelectedValue == "" ? "0" : ddl_header.SelectedValue));
+    }
+
+    protected void ddl_Ledger_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        Txtamount.Focus();
+    }
+
+    protected void btnplus_Click(object sender, EventArgs e)
+    {
+        if (txt_narrotion.Text.Trim() == "")
+            return;
+        dal.Execute("insert into FIN_NARRATIONMASTER (NARRATION_VCH) values (@p0) on conflict do nothing", txt_narrotion.Text.Trim());
+        bindNarrations();
+        ddl_narrotion.SelectedValue = txt_narrotion.Text.Trim();
+        txt_narrotion.Text = "";
+    }
+
+    protected void btnminus_Click(object sender, EventArgs e)
+    {
+        dal.Execute("delete from FIN_NARRATIONMASTER where NARRATION_VCH = @p0", ddl_narrotion.SelectedValue);
+        bindNarrations();
+    }
+
+    protected void Txt_respnspersorns_OnTextChanged(object sender, EventArgs e)
+    {
+        showStaff(staffRow("EMP_NAME_VCH", Txt_respnspersorns.Text.Trim()), Txt_respnspersorns, txt_deptname, txt_desig, txt_cat);
+    }
+
+    protected void Txt_respnspersornbank_OnTextChanged(object sender, EventArgs e)
+    {
+        showStaff(staffRow("EMP_NAME_VCH", Txt_respnspersornbank.Text.Trim()), Txt_respnspersornbank, txt_dptbank, txt_dptdesg, txt_dptcat);
+    }
+
+    protected void btnresponspersorn_Click(object sender, EventArgs e)
+    {
+        openStaffLookup("petty");
+    }
+
+    protected void btnresponspersornbank_Click(object sender, EventArgs e)
+    {
+        openStaffLookup("bank");
+    }
+
+    protected void Txt_accno_OnTextChanged(object sender, EventArgs e)
+    {
+        DataTable account = dal.GetTable("select ACCOUNTNAME_VCH, BANKNAME_VCH, BRANCH_VCH from FIN_ACCOUNTMASTER where BANKACCOUNTNO_VCH = @p0", Txt_accno.Text.Trim());
+        bool found = account.Rows.Count > 0;
+        Txt_accname.Text = found ? account.Rows[0][0].ToString() : "";
+        Txt_bankname.Text = found ? account.Rows[0][1].ToString() : "";
+        Txt_branch.Text = found ? account.Rows[0][2].ToString() : "";
+        lbl_alert1.Text = found ? "" : "No bank account has this number";
+    }
+
+    // The account name and bank name boxes are read-only, so these run only when code sets them.
     protected void txt_AccName_textChanged(object sender, EventArgs e)
     {
+        Txt_accno.Text = dal.GetDataValue("BANKACCOUNTNO_VCH", "FIN_ACCOUNTMASTER", "ACCOUNTNAME_VCH", Txt_accname.Text);
+    }
+
+    protected void Txtbankname_TextChanged(object sender, EventArgs e)
+    {
+        Txt_branch.Text = dal.GetDataValue("BRANCH_VCH", "FIN_ACCOUNTMASTER", "BANKACCOUNTNO_VCH", Txt_accno.Text);
+    }
+
+    protected void btnsavepetty_Click(object sender, EventArgs e)
+    {
+        decimal amount;
+        DateTime date;
+        if (!readEntry(Txtamount, txtptydt, out amount, out date))
+            return;
+        if (ddlledger.SelectedValue == "")
+        {
+            lbl_alert1.Text = "Select the header and ledger";
+            return;
+        }
+        int refNo = saveEntry("Petty Deposit", date, Convert.ToInt32(ddl_header.SelectedValue), Convert.ToInt32(ddlledger.SelectedValue), null, Txt_respnspersorns.Text.Trim(), ddl_narrotion.SelectedValue, amount);
+        dal.Execute("insert into pty_pettycashmast_tab (TRANS_NO_INT, TRANS_DATE_DT, amount_db, status_int, NARRATION_VCH) values (@p0, @p1, @p2, 0, @p3)", refNo, date, amount, ddl_narrotion.SelectedValue);
+        temppetty = dal.calcTotalAmt("amount_db", "pty_pettycashmast_tab", "status_int", "=", 0);
+        addGridRow(date, amount);
+        Txtamount.Text = "";
+    }
+
+    protected void btnsavebank_Click(object sender, EventArgs e)
+    {
+        decimal amount;
+        DateTime date;
+        if (!readEntry(Txt_depositAmount, txtbkdt, out amount, out date))
+            return;
+        string account = dal.GetDataValue("ACCOUNTID_INT", "FIN_ACCOUNTMASTER", "BANKACCOUNTNO_VCH", Txt_accno.Text.Trim());
+        if (account == "")
+        {
+            lbl_alert1.Text = "No bank account has this number";
+            return;
+        }
+        int refNo = saveEntry("Bank Deposit", date, null, null, Convert.ToInt32(account), Txt_respnspersornbank.Text.Trim(), "", amount);
+        dal.Execute("insert into FIN_BANKTRANS_TAB (TRANS_NO_INT, ACCOUNTID_INT, TRANS_DATE_DT, AMOUNT_DB) values (@p0, @p1, @p2, @p3)", refNo, Convert.ToInt32(account), date, amount);
+        addGridRow(date, amount);
+    }
+
+    protected void bankgrid_pg_DataBound(object sender, EventArgs e)
+    {
+        grandTotal = 0;
+        foreach (DataRow row in dt.Rows)
+            grandTotal += Convert.ToDecimal(row["Deposit"], CultureInfo.InvariantCulture);
+        lblamount.Text = grandTotal.ToString("0.00", CultureInfo.InvariantCulture);
+    }
+    #endregion
+
+    #region staff lookup
+    protected void openStaffLookup(string target)
+    {
+        ViewState["staffTarget"] = target;
+        bindList(ddl_college2, "select COLLEGECODE_INT, COLLNAME_VCH from gen_collegetab order by COLLEGECODE_INT");
+        bindDepartments();
+        ddl_searchby.SelectedValue = "0";
+        ddl_searchby_SelectedIndexChanged(this, EventArgs.Empty);
+        txt_searchby.Text = txt_wardencode.Text = "";
+        popwindow2.Visible = true;
+    }
+
+    // The lookup's college and department lists post back with no handler of their own; the
+    // departments follow the college, and Getname reads both from the session.
+    protected void staffFilter()
+    {
+        if (ddl_college2.SelectedValue != Convert.ToString(Session["staffCollege"]))
+            bindDepartments();
+        Session["staffDept"] = ddl_department3.SelectedValue;
+    }
+
+    protected void bindDepartments()
+    {
+        bindList(ddl_department3, "select DEPT_CODE_INT, DEPT_NAME_VCH from gen_departmenttab where COLLEGECODE_INT = @p0 order by DEPT_NAME_VCH", Convert.ToInt32(ddl_college2.SelectedValue));
+        ddl_department3.Items.Insert(0, new ListItem("All", ""));
+        Session["staffCollege"] = ddl_college2.SelectedValue;
+        Session["staffDept"] = "";
+    }
+
+    protected void ddl_searchby_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        bool byName = ddl_searchby.SelectedValue == "0";
+        txt_searchby.Visible = byName;
+        txt_wardencode.Visible = !byName;
+        lbl_selectstaffcode.Text = byName ? "Select the Staff Name" : "Select the Staff Code";
+    }
+
+    protected void imagebtnpopclose2_Click(object sender, ImageClickEventArgs e)
+    {
+        popwindow2.Visible = false;
+        DataRow row = ddl_searchby.SelectedValue == "0" ? staffRow("EMP_NAME_VCH", txt_searchby.Text.Trim()) : staffRow("STAFFCODE_VCH", txt_wardencode.Text.Trim());
+        if (row == null)
+            return;
+        TextBox[] boxes = lookupTarget();
+        showStaff(row, boxes[0], boxes[1], boxes[2], boxes[3]);
+    }
+
+    // The person box that opened the lookup, with its department, designation and category boxes.
+    protected TextBox[] lookupTarget()
+    {
+        switch (Convert.ToString(ViewState["staffTarget"]))
+        {
+            case "bank":
+                return new TextBox[] { Txt_respnspersornbank, txt_dptbank, txt_dptdesg, txt_dptcat };
+            default:
+                return new TextBox[] { Txt_respnspersorns, txt_deptname, txt_desig, txt_cat };
+        }
+    }
+    #endregion
+
+    #region entries
+    protected void bindList(DropDownList list, string sql, params object[] values)
+    {
+        DataTable table = dal.GetTable(sql, values);
+        list.DataSource = table;
+        list.DataValueField = table.Columns[0].ColumnName;
+        list.DataTextField = table.Columns[1].ColumnName;
+        list.DataBind();
+    }
+
+    protected void bindNarrations()
+    {
+        bindList(ddl_narrotion, "select NARRATION_VCH, NARRATION_VCH as text from FIN_NARRATIONMASTER order by NARRATION_VCH");
+    }
+
+    // The amount must be a plain positive number and the date dd/MM/yyyy; otherwise the page says so.
+    protected bool readEntry(TextBox amountBox, TextBox dateBox, out decimal amount, out DateTime date)
+    {
+        date = DateTime.MinValue;
+        if (!decimal.TryParse(amountBox.Text.Trim(), NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out amount) || amount <= 0)
+        {
+            lbl_alert1.Text = "Enter the amount as a number";
+            return false;
+        }
+        if (!DateTime.TryParseExact(dateBox.Text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+        {
+            lbl_alert1.Text = "Enter the date as dd/MM/yyyy";
+            return false;
+        }
+        lbl_alert1.Text = "";
+        return true;
+    }
+
+    // Stores a contra entry under the next reference number and returns that number.
+    protected int saveEntry(string type, DateTime date, int? header, int? ledger, int? account, string person, string narration, decimal amount)
+    {
+        int refNo = Convert.ToInt32(dal.GetRowValue("prm_refenceDet_tab", "coalesce(max(TRANS_NO_INT), 0) + 1", ""));
+        dal.Execute("insert into prm_refenceDet_tab (TRANS_NO_INT, TRANS_DATE_DT, TRANS_TYPE_VCH, COLLEGECODE_INT, HEADER_ID_INT, LEDGER_ID_INT, ACCOUNTID_INT, PERSON_VCH, NARRATION_VCH, AMOUNT_DB, EMPNO_INT) values (@p0, @p1, @p2, coalesce((select COLLEGECODE_INT from FIN_ACCOUNTMASTER where ACCOUNTID_INT = @p5), (select COLLEGECODE_INT from gen_stafftab where EMPNO_INT = @p9)), @p3, @p4, @p5, @p6, @p7, @p8, @p9)",
+            refNo, date, type, header, ledger, account, person, narration, amount, Convert.ToInt32(Session["EmpNo"]));
+        txtrefno.Text = refNo.ToString();
+        return refNo;
+    }
+
+    // Adds a saved deposit to this user's grid (kept in the session) and shows the running total.
+    protected void addGridRow(DateTime date, decimal amount)
+    {
+        dt = Session["gridSource"] as DataTable;
+        if (dt == null)
+        {
+            dt = new DataTable();
+            dt.Columns.Add("Date");
+            dt.Columns.Add("Deposit");
+        }
+        dt.Rows.Add(date.ToString("dd/MM/yyyy"), amount.ToString("0.00", CultureInfo.InvariantCulture));
+        addrowno = dt.Rows.Count;
+        Session["gridSource"] = dt;
+        gridView1.DataSource = dt;
+        gridView1.DataBind();
+    }
+    #endregion
+
+    #region page methods
+    [WebMethod]
+    public static string[] Getresponsename(string prefixText, int count)
+    {
+        return staffNames(prefixText, count, null, null);
+    }
+
+    [WebMethod]
+    public static string[] Getdepositename(string prefixText, int count)
+    {
+        return staffNames(prefixText, count, null, null);
+    }
+
+    [WebMethod(EnableSession = true)]
+    public static string[] Getname(string prefixText, int count)
+    {
+        HttpSessionState session = HttpContext.Current.Session;
+        string college = Convert.ToString(session["staffCollege"]), dept = Convert.ToString(session["staffDept"]);
+        return staffNames(prefixText, count, college == "" ? (object)null : Convert.ToInt32(college), dept == "" ? (object)null : Convert.ToInt32(dept));
+    }
+
+    [WebMethod]
+    public static string[] Accountno(string prefixText, int count)
+    {
+        return firstColumn(new DAL().GetTable("select BANKACCOUNTNO_VCH from FIN_ACCOUNTMASTER where BANKACCOUNTNO_VCH like @p0 || '%' order by BANKACCOUNTNO_VCH limit @p1", prefixText ?? "", count));
     }
     #endregion
 

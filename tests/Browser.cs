@@ -89,11 +89,47 @@ public class Browser
 
     public Task<string> Fill(string id, string text) { return Post(new Dictionary<string, string> { { id, text } }); }
 
-    /// <summary>Clicks a submit button.</summary>
+    /// <summary>Picks an option of a list whose change posts back.</summary>
+    public Task<string> Select(string id, string value)
+    {
+        return Post(new Dictionary<string, string> { { id, value } }, Name(id));
+    }
+
+    /// <summary>Changes a text box whose change posts back.</summary>
+    public Task<string> Change(string id, string text)
+    {
+        return Post(new Dictionary<string, string> { { id, text } }, Name(id));
+    }
+
+    /// <summary>Calls a page method as the autocomplete does and returns its JSON answer.</summary>
+    public async Task<string> PageMethod(string method, string prefixText, int count)
+    {
+        StringContent body = new StringContent("{\"prefixText\":\"" + prefixText + "\",\"count\":" + count + "}", System.Text.Encoding.UTF8, "application/json");
+        HttpResponseMessage response = await client.PostAsync(new Uri(Url, Url.AbsolutePath + "/" + method), body);
+        return await response.Content.ReadAsStringAsync();
+    }
+
+    /// <summary>The texts of a list's options.</summary>
+    public List<string> Options(string id)
+    {
+        Match list = Regex.Match(Html, "<select[^>]*id=\"(?:[^\"]*_)?" + id + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline);
+        List<string> options = new List<string>();
+        foreach (Match m in Regex.Matches(list.Groups[1].Value, "<option[^>]*>([^<]*)</option>"))
+            options.Add(WebUtility.HtmlDecode(m.Groups[1].Value));
+        return options;
+    }
+
+    /// <summary>Clicks a submit button, or an image button (posted as its click position).</summary>
     public Task<string> Click(string id, Dictionary<string, string> values = null)
     {
         values = new Dictionary<string, string>(values ?? new Dictionary<string, string>());
-        values[Name(id)] = Value(id);
+        if (Attr(Tag(id), "type") == "image")
+        {
+            values[Name(id) + ".x"] = "1";
+            values[Name(id) + ".y"] = "1";
+        }
+        else
+            values[Name(id)] = Value(id);
         return Post(values);
     }
 

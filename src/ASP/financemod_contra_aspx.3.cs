@@ -877,6 +877,11 @@ namespace ASP {
             
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td>\r\n                                                    "));
             
+            // The new narration is typed in txt_narrotion, beside the plus button that adds it.
+            __parser.AddParsedSubObject(this.__BuildControltxt_narrotion());
+            
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
+            
             global::System.Web.UI.WebControls.Button @__ctrl9;
             @__ctrl9 = this.__BuildControlbtn_plus();
             __parser.AddParsedSubObject(@__ctrl9);

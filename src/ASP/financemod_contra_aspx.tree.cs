@@ -50,6 +50,18 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox @__BuildControltxt_narrotion() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_narrotion = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_narrotion";
+            @__ctrl.CssClass = "textbox textbox1";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(120, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ImageButton @__BuildControlImgBtnFrmDt() {
             System.Web.UI.WebControls.ImageButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ImageButton();
