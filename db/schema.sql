@@ -100,13 +100,17 @@ create table pty_pettycashmast_tab (
     NARRATION_VCH varchar(200)
 );
 
--- Money in and out of the bank accounts, signed: a deposit is positive.
+-- Money in and out of the bank accounts, signed: a deposit is positive. The sum is the balance.
 create table FIN_BANKTRANS_TAB (
     BANKTRANS_ID_INT serial primary key,
     TRANS_NO_INT int references prm_refenceDet_tab,
     ACCOUNTID_INT int not null references FIN_ACCOUNTMASTER,
     TRANS_DATE_DT date not null,
-    AMOUNT_DB numeric(12, 2) not null
+    AMOUNT_DB numeric(12, 2) not null,
+    CHEQUENO_VCH varchar(20),
+    CHEQUE_DT date,
+    -- numbers the withdrawals
+    VOUCHERNO_INT int
 );
 
 -- Fee receipts; PAYMODE_INT 1 is cash.

@@ -50,3 +50,7 @@ insert into fin_feereceipt_tab (RECEIPTNO_VCH, RECEIPT_DT, COLLEGECODE_INT, PAYM
     ('R0001', current_date, 1, 1, 12500, 1),
     ('R0002', current_date, 1, 1, 7500, 1),
     ('R0003', current_date, 1, 2, 20000, 1);
+
+insert into FIN_BANKTRANS_TAB (ACCOUNTID_INT, TRANS_DATE_DT, AMOUNT_DB) values
+    (1, current_date, 150000),
+    (2, current_date, 80000);

@@ -400,6 +400,10 @@ public partial class Contra : System.Web.UI.Page
         {
             case "bank":
                 return new TextBox[] { Txt_respnspersornbank, txt_dptbank, txt_dptdesg, txt_dptcat };
+            case "with":
+                return new TextBox[] { txtwith, null, null, null };
+            case "bankwith":
+                return new TextBox[] { txtbankwith, null, null, null };
             default:
                 return new TextBox[] { Txt_respnspersorns, txt_deptname, txt_desig, txt_cat };
         }
@@ -480,6 +484,18 @@ public partial class Contra : System.Web.UI.Page
         return staffNames(prefixText, count, null, null);
     }
 
+    [WebMethod]
+    public static string[] GetWithdraw(string prefixText, int count)
+    {
+        return staffNames(prefixText, count, null, null);
+    }
+
+    [WebMethod]
+    public static string[] Getwithbank(string prefixText, int count)
+    {
+        return staffNames(prefixText, count, null, null);
+    }
+
     [WebMethod(EnableSession = true)]
     public static string[] Getname(string prefixText, int count)
     {
@@ -496,44 +512,110 @@ public partial class Contra : System.Web.UI.Page
     #endregion
 
     #region withdraw
-    protected void btn_save_bank_Click(object sender, EventArgs e)
+    protected void rb_with_OnCheckedChanged(object sender, EventArgs e)
     {
-    }
-
-    protected void btn_with_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnbankwith_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnsavewith_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddlbank_SelectedIndexChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddlhead_SelectedIndexChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddlledg_SelectedIndexChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void rb_banks_OnCheckedChanged(object sender, EventArgs e)
-    {
+        divwith.Visible = true;
+        rb_pety.Visible = true;
+        rb_banks.Visible = true;
+        btnDeposit.Visible = false;
+        popwindow.Visible = false;
     }
 
     protected void rb_pety_OnCheckedChanged(object sender, EventArgs e)
     {
+        divpety.Visible = true;
+        divbank.Visible = false;
+        lbloutput.Text = "Petty Cash Withdraw";
+        bindList(ddlhead, "select HEADER_ID_INT, HEADERNAME_VCH from FIN_HEADERMASTER order by HEADERNAME_VCH");
+        ddlhead_SelectedIndexChanged(sender, e);
+        txt_date.Text = currentDate;
     }
 
-    protected void rb_with_OnCheckedChanged(object sender, EventArgs e)
+    protected void rb_banks_OnCheckedChanged(object sender, EventArgs e)
     {
+        divbank.Visible = true;
+        divpety.Visible = false;
+        lbloutput.Text = "Bank Withdraw";
+        bindList(ddlbank, "select ACCOUNTID_INT, BANKACCOUNTNO_VCH || ' - ' || BANKNAME_VCH from FIN_ACCOUNTMASTER order by ACCOUNTID_INT");
+        ddlbank_SelectedIndexChanged(sender, e);
+        txtchedate.Text = txtbankamtdate.Text = currentDate;
+    }
+
+    protected void ddlhead_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        bindList(ddlledg, "select LEDGER_ID_INT, LEDGERNAME_VCH from FIN_LEDGERMASTER where HEADER_ID_INT = @p0 order by LEDGERNAME_VCH", Convert.ToInt32(ddlhead.SelectedValue == "" ? "0" : ddlhead.SelectedValue));
+        ddlledg_SelectedIndexChanged(sender, e);
+    }
+
+    protected void ddlledg_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        temppetty = dal.calcTotalAmt("amount_db", "pty_pettycashmast_tab", "status_int", "=", 0);
+        txtaval.Text = temppetty.ToString("0.00", CultureInfo.InvariantCulture);
+    }
+
+    protected void ddlbank_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        txtvochno.Text = dal.GetRowValue("FIN_BANKTRANS_TAB", "coalesce(max(VOUCHERNO_INT), 0) + 1", "");
+        txtbankaval.Text = bankBalance().ToString("0.00", CultureInfo.InvariantCulture);
+    }
+
+    protected decimal bankBalance()
+    {
+        return dal.calcTotalAmt("AMOUNT_DB", "FIN_BANKTRANS_TAB", "ACCOUNTID_INT", "=", Convert.ToInt32(ddlbank.SelectedValue == "" ? "0" : ddlbank.SelectedValue));
+    }
+
+    protected void btn_with_Click(object sender, EventArgs e)
+    {
+        openStaffLookup("with");
+    }
+
+    protected void btnbankwith_Click(object sender, EventArgs e)
+    {
+        openStaffLookup("bankwith");
+    }
+
+    protected void btnsavewith_Click(object sender, EventArgs e)
+    {
+        decimal amount;
+        DateTime date;
+        if (!readEntry(txtamt, txt_date, out amount, out date))
+            return;
+        ddlledg_SelectedIndexChanged(sender, e);
+        lblavaler.Visible = amount > temppetty;
+        if (lblavaler.Visible)
+        {
+            lblavaler.Text = "Only " + txtaval.Text + " is available in petty cash";
+            return;
+        }
+        int refNo = saveEntry("Petty Withdraw", date, Convert.ToInt32(ddlhead.SelectedValue), Convert.ToInt32(ddlledg.SelectedValue), null, txtwith.Text.Trim(), txtnarr.Text.Trim(), amount);
+        dal.Execute("insert into pty_pettycashmast_tab (TRANS_NO_INT, TRANS_DATE_DT, amount_db, status_int, NARRATION_VCH) values (@p0, @p1, @p2, 0, @p3)", refNo, date, -amount, txtnarr.Text.Trim());
+        ddlledg_SelectedIndexChanged(sender, e);
+        txtamt.Text = "";
+    }
+
+    protected void btn_save_bank_Click(object sender, EventArgs e)
+    {
+        decimal amount;
+        DateTime date, chequeDate;
+        if (!readEntry(txtbankamt, txtbankamtdate, out amount, out date))
+            return;
+        if (!DateTime.TryParseExact(txtchedate.Text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out chequeDate))
+        {
+            lbl_alert1.Text = "Enter the cheque date as dd/MM/yyyy";
+            return;
+        }
+        decimal balance = bankBalance();
+        lblbankaver.Visible = amount > balance;
+        if (lblbankaver.Visible)
+        {
+            lblbankaver.Text = "Only " + balance.ToString("0.00", CultureInfo.InvariantCulture) + " is in this account";
+            return;
+        }
+        int account = Convert.ToInt32(ddlbank.SelectedValue);
+        int refNo = saveEntry("Bank Withdraw", date, null, null, account, txtbankwith.Text.Trim(), txtbanknarr.Text.Trim(), amount);
+        dal.Execute("insert into FIN_BANKTRANS_TAB (TRANS_NO_INT, ACCOUNTID_INT, TRANS_DATE_DT, AMOUNT_DB, CHEQUENO_VCH, CHEQUE_DT, VOUCHERNO_INT) values (@p0, @p1, @p2, @p3, @p4, @p5, (select coalesce(max(VOUCHERNO_INT), 0) + 1 from FIN_BANKTRANS_TAB))", refNo, account, date, -amount, txtche.Text.Trim(), chequeDate);
+        ddlbank_SelectedIndexChanged(sender, e);
+        txtbankamt.Text = "";
     }
     #endregion
 
