@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Web;
 using System.Web.Services;
@@ -620,48 +621,158 @@ public partial class Contra : System.Web.UI.Page
     #endregion
 
     #region report
-    protected void FpSpread1_CellClick(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
-    {
-    }
-
-    protected void FpSpread1_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
-    {
-    }
-
-    protected void FpSpread1_SelectedIndexChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnExcel_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnSearch_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnprintmaster_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddlclg_indexChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddltype_indexChanged(object sender, EventArgs e)
-    {
-    }
+    static readonly string[] entryTypes = { "Petty Deposit", "Bank Deposit", "Petty Withdraw", "Bank Withdraw" };
 
     protected void rb_entry_OnCheckedChanged(object sender, EventArgs e)
     {
+        showReportPart(false);
     }
 
     protected void rb_report_OnCheckedChanged(object sender, EventArgs e)
     {
+        showReportPart(true);
+        ddltype.Items.Clear();
+        ddltype.Items.Add(new ListItem("All", ""));
+        foreach (string type in entryTypes)
+            ddltype.Items.Add(type);
+        bindList(ddlclg, "select COLLEGECODE_INT, COLLNAME_VCH from gen_collegetab order by COLLEGECODE_INT");
+        txt_fromdate.ReadOnly = false;
+        ddltype_indexChanged(sender, e);
+    }
+
+    // The entry part (deposit and withdraw) and the report part take turns on the page.
+    protected void showReportPart(bool report)
+    {
+        rb_dept.Visible = rb_with.Visible = !report;
+        btnDeposit.Visible = divwith.Visible = divpety.Visible = divbank.Visible = popwindow.Visible = false;
+        lblclg.Visible = ddlclg.Visible = ddltype.Visible = report;
+        lblfromdate.Visible = txt_fromdate.Visible = lbltodate.Visible = Txt_Todate.Visible = Search.Visible = report;
+        cbinclude.Visible = false;
+        clearReport();
+    }
+
+    protected void clearReport()
+    {
+        divfp.Visible = FpSpread1.Visible = print.Visible = Printcontrolhed.Visible = lblerror.Visible = false;
+    }
+
+    // A withdrawal type can take in the deposits of the same kind.
+    protected void ddltype_indexChanged(object sender, EventArgs e)
+    {
+        cbinclude.Visible = ddltype.SelectedValue.EndsWith("Withdraw");
+        clearReport();
+    }
+
+    protected void ddlclg_indexChanged(object sender, EventArgs e)
+    {
+        clearReport();
     }
 
     protected void txtfrom_TextChanged(object sender, EventArgs e)
     {
+        DateTime from;
+        clearReport();
+        if (DateTime.TryParseExact(txt_fromdate.Text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out from))
+            return;
+        lblerror.Visible = true;
+        lblerror.Text = "Enter the dates as dd/MM/yyyy";
+        txt_fromdate.Text = currentDate;
+    }
+
+    protected void btnSearch_Click(object sender, EventArgs e)
+    {
+        DateTime from, to;
+        clearReport();
+        lblerror.Visible = true;
+        if (!DateTime.TryParseExact(txt_fromdate.Text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out from)
+            || !DateTime.TryParseExact(Txt_Todate.Text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out to))
+        {
+            lblerror.Text = "Enter the dates as dd/MM/yyyy";
+            return;
+        }
+        if (from > to)
+        {
+            lblerror.Text = "The from date must not be after the to date";
+            return;
+        }
+        List<string> types = new List<string>(ddltype.SelectedValue == "" ? entryTypes : new string[] { ddltype.SelectedValue });
+        if (cbinclude.Visible && cbinclude.Checked)
+            types.Add(ddltype.SelectedValue.Replace("Withdraw", "Deposit"));
+        DataTable entries = dal.GetTable("select to_char(r.TRANS_DATE_DT, 'DD/MM/YYYY'), r.TRANS_NO_INT, r.TRANS_TYPE_VCH, coalesce(h.HEADERNAME_VCH, ''), coalesce(l.LEDGERNAME_VCH, a.BANKACCOUNTNO_VCH, ''), coalesce(r.PERSON_VCH, ''), coalesce(r.NARRATION_VCH, ''), r.AMOUNT_DB from prm_refenceDet_tab r left join FIN_HEADERMASTER h on h.HEADER_ID_INT = r.HEADER_ID_INT left join FIN_LEDGERMASTER l on l.LEDGER_ID_INT = r.LEDGER_ID_INT left join FIN_ACCOUNTMASTER a on a.ACCOUNTID_INT = r.ACCOUNTID_INT where r.COLLEGECODE_INT = @p0 and r.TRANS_DATE_DT between @p1 and @p2 and r.TRANS_TYPE_VCH = any(@p3) order by r.TRANS_DATE_DT, r.TRANS_NO_INT",
+            Convert.ToInt32(ddlclg.SelectedValue), from, to, types.ToArray());
+        if (entries.Rows.Count == 0)
+        {
+            lblerror.Text = "No entries were found";
+            return;
+        }
+        lblerror.Visible = false;
+        string[] columns = { "S.No", "Date", "Ref No", "Type", "Header", "Ledger", "Person", "Narration", "Amount" };
+        FarPoint.Web.Spread.SheetView sheet = FpSpread1.Sheets[0];
+        sheet.ColumnCount = columns.Length;
+        sheet.RowCount = entries.Rows.Count + 1;
+        sheet.ActiveRow = -1;
+        for (int c = 0; c < columns.Length; c++)
+            sheet.ColumnHeader.Cells[0, c].Text = columns[c];
+        decimal total = 0;
+        for (int r = 0; r < entries.Rows.Count; r++)
+        {
+            sheet.Cells[r, 0].Text = (r + 1).ToString();
+            for (int c = 0; c < 7; c++)
+                sheet.Cells[r, c + 1].Text = entries.Rows[r][c].ToString();
+            decimal amount = Convert.ToDecimal(entries.Rows[r][7]);
+            sheet.Cells[r, 8].Text = amount.ToString("0.00", CultureInfo.InvariantCulture);
+            total += amount;
+        }
+        sheet.Cells[entries.Rows.Count, 7].Text = "Total";
+        sheet.Cells[entries.Rows.Count, 8].Text = total.ToString("0.00", CultureInfo.InvariantCulture);
+        divfp.Visible = FpSpread1.Visible = print.Visible = true;
+    }
+
+    protected void FpSpread1_CellClick(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+        selectEntry(e);
+    }
+
+    protected void FpSpread1_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+        selectEntry(e);
+    }
+
+    // The command argument is "row,column" of the cell.
+    protected void selectEntry(FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+        FpSpread1.Sheets[0].ActiveRow = Convert.ToInt32(e.CommandArgument.ToString().Split(',')[0]);
+    }
+
+    // Runs at PreRender: the entry of the active row, if any, is shown above the report.
+    protected void FpSpread1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        FarPoint.Web.Spread.SheetView sheet = FpSpread1.Sheets[0];
+        int r = sheet.ActiveRow;
+        if (!FpSpread1.Visible || r < 0 || r >= sheet.RowCount - 1)
+            return;
+        lbl_alert1.Text = "Ref No " + sheet.Cells[r, 2].Text + ": " + sheet.Cells[r, 3].Text + " of " + sheet.Cells[r, 8].Text + " on " + sheet.Cells[r, 1].Text
+            + ", " + sheet.Cells[r, 4].Text + " " + sheet.Cells[r, 5].Text + ", by " + sheet.Cells[r, 6].Text + (sheet.Cells[r, 7].Text == "" ? "" : " (" + sheet.Cells[r, 7].Text + ")");
+    }
+
+    protected void btnExcel_Click(object sender, EventArgs e)
+    {
+        if (txtexcelname.Text.Trim() == "")
+        {
+            lblvalidation1.Visible = true;
+            lblvalidation1.Text = "Please Enter Your Report Name";
+            return;
+        }
+        Response.Clear();
+        Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+        Response.AddHeader("Content-Disposition", "attachment; filename=" + txtexcelname.Text.Trim() + ".xlsx");
+        FpSpread1.SaveExcel(Response.OutputStream);
+        Response.End();
+    }
+
+    protected void btnprintmaster_Click(object sender, EventArgs e)
+    {
+        Printcontrolhed.ShowReport(FpSpread1, ddlclg.SelectedItem.Text, "Contra Report", "From " + txt_fromdate.Text + " To " + Txt_Todate.Text);
     }
     #endregion
 }

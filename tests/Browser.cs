@@ -77,12 +77,13 @@ public class Browser
     }
 
     /// <summary>Posts the form back with the given values (keyed by control id) and event target.</summary>
-    public async Task<string> Post(Dictionary<string, string> values, string eventTarget = "")
+    public async Task<string> Post(Dictionary<string, string> values, string eventTarget = "", string eventArgument = "")
     {
         Dictionary<string, string> form = Form();
         foreach (KeyValuePair<string, string> v in values ?? new Dictionary<string, string>())
             form[Name(v.Key) ?? v.Key] = v.Value;
         form["__EVENTTARGET"] = eventTarget;
+        form["__EVENTARGUMENT"] = eventArgument;
         string action = Attr(Regex.Match(Html, "<form[^>]*>").Value, "action");
         return await Read(await client.PostAsync(new Uri(Url, action), new FormUrlEncodedContent(form)));
     }
@@ -117,6 +118,31 @@ public class Browser
         foreach (Match m in Regex.Matches(list.Groups[1].Value, "<option[^>]*>([^<]*)</option>"))
             options.Add(WebUtility.HtmlDecode(m.Groups[1].Value));
         return options;
+    }
+
+    /// <summary>The cell texts of a table's rows (header cells included).</summary>
+    public List<List<string>> Rows(string id)
+    {
+        Match table = Regex.Match(Html, "<table[^>]*id=\"(?:[^\"]*_)?" + id + "\"[^>]*>(.*?)</table>", RegexOptions.Singleline);
+        List<List<string>> rows = new List<List<string>>();
+        foreach (Match row in Regex.Matches(table.Groups[1].Value, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline))
+        {
+            List<string> cells = new List<string>();
+            foreach (Match cell in Regex.Matches(row.Groups[1].Value, "<t[dh][^>]*>(.*?)</t[dh]>", RegexOptions.Singleline))
+                cells.Add(WebUtility.HtmlDecode(cell.Groups[1].Value.Trim()));
+            rows.Add(cells);
+        }
+        return rows;
+    }
+
+    /// <summary>Posts the form back and returns the response's bytes.</summary>
+    public async Task<byte[]> Download(Dictionary<string, string> values)
+    {
+        Dictionary<string, string> form = Form();
+        foreach (KeyValuePair<string, string> v in values)
+            form[Name(v.Key) ?? v.Key] = v.Value;
+        string action = Attr(Regex.Match(Html, "<form[^>]*>").Value, "action");
+        return await (await client.PostAsync(new Uri(Url, action), new FormUrlEncodedContent(form))).Content.ReadAsByteArrayAsync();
     }
 
     /// <summary>Clicks a submit button, or an image button (posted as its click position).</summary>

@@ -12,7 +12,47 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblheading() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.@lblheading = @__ctrl;
+            @__ctrl.@ApplyStyleSheetSkin(this.Page);
+            @__ctrl.@ID = "lblheading";
+            @__ctrl.@Font.@Bold = true;
+            @__ctrl.@Font.@Size = global::System.Web.UI.WebControls.FontUnit.Large;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Table @__BuildControltblprint() {
+            global::System.Web.UI.WebControls.Table @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Table();
+            this.@tblprint = @__ctrl;
+            @__ctrl.@ApplyStyleSheetSkin(this.Page);
+            @__ctrl.@ID = "tblprint";
+            @__ctrl.@GridLines = global::System.Web.UI.WebControls.GridLines.Both;
+            @__ctrl.@CellPadding = 4;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(usercontrols_printmaster_ascx @__ctrl) {
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
+<div class=""printarea"">
+    <center>
+        "));
+            @__parser.AddParsedSubObject(this.@__BuildControllblheading());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
+        <br />
+        "));
+            @__parser.AddParsedSubObject(this.@__BuildControltblprint());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
+        <br />
+        <input type=""button"" value=""Print"" onclick=""window.print()"" />
+    </center>
+</div>
+"));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

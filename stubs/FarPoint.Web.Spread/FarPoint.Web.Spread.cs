@@ -1,9 +1,12 @@
 // Stand-in for FarPoint.Web.Spread (a commercial grid, not served by any package registry): a spread
 // of sheets kept in view state, rendered as an HTML table, raising CellClick and ButtonCommand on
-// postback. Only the members the finance pages call are here.
+// postback, and saved as an Excel workbook through ClosedXML. Only the members the finance pages call
+// are here.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
+using ClosedXML.Excel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -40,11 +43,26 @@ namespace FarPoint.Web.Spread
         }
     }
 
+    /// <summary>The header row above the sheet's columns.</summary>
+    public class ColumnHeader
+    {
+        internal SheetView header = new SheetView(false) { RowCount = 1 };
+
+        public Cells Cells { get { return header.Cells; } }
+    }
+
     public class SheetView
     {
         internal Dictionary<string, Cell> cells = new Dictionary<string, Cell>();
 
-        public SheetView() { Cells = new Cells(this); }
+        public SheetView() : this(true) { }
+
+        internal SheetView(bool withHeader)
+        {
+            Cells = new Cells(this);
+            if (withHeader)
+                ColumnHeader = new ColumnHeader();
+        }
 
         public string SheetName { get; set; }
         public Color SelectionBackColor { get; set; }
@@ -52,14 +70,21 @@ namespace FarPoint.Web.Spread
         public int ColumnCount { get; set; }
         public int ActiveRow { get; set; } = -1;
         public Cells Cells { get; private set; }
+        public ColumnHeader ColumnHeader { get; private set; }
 
-        internal object Save()
+        internal string[] Texts()
         {
             string[] texts = new string[RowCount * ColumnCount];
             for (int r = 0; r < RowCount; r++)
                 for (int c = 0; c < ColumnCount; c++)
                     texts[r * ColumnCount + c] = Cells[r, c].Text;
-            return new object[] { RowCount, ColumnCount, ActiveRow, texts };
+            return texts;
+        }
+
+        internal object Save()
+        {
+            ColumnHeader.header.ColumnCount = ColumnCount;
+            return new object[] { RowCount, ColumnCount, ActiveRow, Texts(), ColumnHeader.header.Texts() };
         }
 
         internal void Load(object state)
@@ -72,6 +97,9 @@ namespace FarPoint.Web.Spread
             cells.Clear();
             for (int i = 0; i < texts.Length; i++)
                 Cells[i / ColumnCount, i % ColumnCount].Text = texts[i];
+            texts = (string[])s[4];
+            for (int c = 0; c < texts.Length; c++)
+                ColumnHeader.Cells[0, c].Text = texts[c];
         }
     }
 
@@ -112,11 +140,38 @@ namespace FarPoint.Web.Spread
                 handler(this, e);
         }
 
+        /// <summary>Writes the first sheet, its column header first, as an Excel workbook.</summary>
+        public void SaveExcel(Stream stream)
+        {
+            SheetView sheet = Sheets[0];
+            using (XLWorkbook book = new XLWorkbook())
+            {
+                IXLWorksheet page = book.Worksheets.Add(sheet.SheetName ?? "Sheet1");
+                for (int c = 0; c < sheet.ColumnCount; c++)
+                {
+                    page.Cell(1, c + 1).Value = sheet.ColumnHeader.Cells[0, c].Text;
+                    for (int r = 0; r < sheet.RowCount; r++)
+                        page.Cell(r + 2, c + 1).SetValue(sheet.Cells[r, c].Text);
+                }
+                MemoryStream file = new MemoryStream();
+                book.SaveAs(file);
+                file.WriteTo(stream);
+            }
+        }
+
         protected override void RenderContents(HtmlTextWriter writer)
         {
             if (Sheets.Count == 0)
                 return;
             SheetView sheet = Sheets[0];
+            writer.RenderBeginTag(HtmlTextWriterTag.Tr);
+            for (int c = 0; c < sheet.ColumnCount; c++)
+            {
+                writer.RenderBeginTag(HtmlTextWriterTag.Th);
+                writer.WriteEncodedText(sheet.ColumnHeader.Cells[0, c].Text);
+                writer.RenderEndTag();
+            }
+            writer.RenderEndTag();
             for (int r = 0; r < sheet.RowCount; r++)
             {
                 if (r == sheet.ActiveRow && !sheet.SelectionBackColor.IsEmpty)
