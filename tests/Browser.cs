@@ -59,9 +59,9 @@ public class Browser
         foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
         {
             string name = Attr(m.Value, "name"), type = Attr(m.Value, "type") ?? "text";
-            if (name == null || type == "submit" || type == "image" || type == "button")
+            if (name == null || type == "submit" || type == "image" || type == "button" || Attr(m.Value, "disabled") != null)
                 continue;
-            if ((type == "checkbox" || type == "radio") && !m.Value.Contains("checked"))
+            if ((type == "checkbox" || type == "radio") && Attr(m.Value, "checked") == null)
                 continue;
             form[name] = Attr(m.Value, "value") ?? (type == "checkbox" ? "on" : "");
         }
@@ -81,7 +81,10 @@ public class Browser
     {
         Dictionary<string, string> form = Form();
         foreach (KeyValuePair<string, string> v in values ?? new Dictionary<string, string>())
-            form[Name(v.Key) ?? v.Key] = v.Value;
+            if (v.Value == null)
+                form.Remove(Name(v.Key) ?? v.Key);
+            else
+                form[Name(v.Key) ?? v.Key] = v.Value;
         form["__EVENTTARGET"] = eventTarget;
         form["__EVENTARGUMENT"] = eventArgument;
         string action = Attr(Regex.Match(Html, "<form[^>]*>").Value, "action");
@@ -165,6 +168,29 @@ public class Browser
         string tag = Tag(id);
         string target = Regex.Match(tag, @"__doPostBack\(\\?'([^'\\]+)").Groups[1].Value;
         return Post(new Dictionary<string, string> { { Attr(tag, "name"), Attr(tag, "value") ?? "on" } }, target);
+    }
+
+    /// <summary>Clicks a check box whose change posts back: checks it, or clears it where it is checked.</summary>
+    public Task<string> Toggle(string id)
+    {
+        string tag = Tag(id);
+        if (Attr(tag, "checked") == null)
+            return Check(id);
+        string target = Regex.Match(tag, @"__doPostBack\(\\?'([^'\\]+)").Groups[1].Value;
+        return Post(new Dictionary<string, string> { { Attr(tag, "name"), null } }, target);
+    }
+
+    /// <summary>Whether a control is rendered disabled (Mono marks a disabled list by its class alone).</summary>
+    public bool Disabled(string id) { return Attr(Tag(id), "disabled") != null || (Attr(Tag(id), "class") ?? "").Contains("aspNetDisabled"); }
+
+    /// <summary>The labels of a check box list's items, or of its ticked items only.</summary>
+    public List<string> Items(string id, bool tickedOnly = false)
+    {
+        List<string> items = new List<string>();
+        foreach (Match m in Regex.Matches(Html, "(<input id=\"[^\"]*_" + id + "_\\d+\"[^>]*>)<label[^>]*>([^<]*)</label>"))
+            if (!tickedOnly || Attr(m.Groups[1].Value, "checked") != null)
+                items.Add(WebUtility.HtmlDecode(m.Groups[2].Value));
+        return items;
     }
 
     public async Task SignIn(string user = "finance", string password = "finance123")

@@ -7,6 +7,9 @@ using Xunit;
 
 public class ReportTests
 {
+    // A year of this run's own, so that entries left by earlier runs stay out of the reports.
+    static readonly int Y = 2100 + (int)(System.DateTime.UtcNow.Ticks / System.TimeSpan.TicksPerSecond % 5000);
+
     static async Task<Browser> Contra()
     {
         Browser b = new Browser();
@@ -46,13 +49,13 @@ public class ReportTests
     public async Task ReportShowsTheEntriesMadeWithTheirTotal()
     {
         Browser b = await Contra();
-        await PettyDeposit(b, "10/03/2031", "50");
-        await PettyDeposit(b, "10/03/2031", "25.5");
-        await Search(b, "", "10/03/2031", "10/03/2031");
-        Assert.Equal(new List<string> { "10/03/2031 Petty Deposit 50.00", "10/03/2031 Petty Deposit 25.50" }, Entries(b));
+        await PettyDeposit(b, $"10/03/{Y}", "50");
+        await PettyDeposit(b, $"10/03/{Y}", "25.5");
+        await Search(b, "", $"10/03/{Y}", $"10/03/{Y}");
+        Assert.Equal(new List<string> { $"10/03/{Y} Petty Deposit 50.00", $"10/03/{Y} Petty Deposit 25.50" }, Entries(b));
         Assert.Equal(new List<string> { "", "", "", "", "", "", "", "Total", "75.50" }, b.Rows("FpSpread1").Last());
 
-        await b.Click("Search", new Dictionary<string, string> { { "txt_fromdate", "11/03/2031" }, { "Txt_Todate", "11/03/2031" } });
+        await b.Click("Search", new Dictionary<string, string> { { "txt_fromdate", $"11/03/{Y}" }, { "Txt_Todate", $"11/03/{Y}" } });
         Assert.Equal("No entries were found", b.Text("lblerror"));
         Assert.Null(b.Tag("FpSpread1"));
     }
@@ -61,12 +64,12 @@ public class ReportTests
     public async Task TheDateRangeTakesInBothEnds()
     {
         Browser b = await Contra();
-        foreach (string date in new[] { "31/03/2031", "01/04/2031", "03/04/2031", "04/04/2031" })
+        foreach (string date in new[] { $"31/03/{Y}", $"01/04/{Y}", $"03/04/{Y}", $"04/04/{Y}" })
             await PettyDeposit(b, date, "7");
-        await Search(b, "Petty Deposit", "01/04/2031", "03/04/2031");
-        Assert.Equal(new List<string> { "01/04/2031 Petty Deposit 7.00", "03/04/2031 Petty Deposit 7.00" }, Entries(b));
+        await Search(b, "Petty Deposit", $"01/04/{Y}", $"03/04/{Y}");
+        Assert.Equal(new List<string> { $"01/04/{Y} Petty Deposit 7.00", $"03/04/{Y} Petty Deposit 7.00" }, Entries(b));
 
-        await b.Click("Search", new Dictionary<string, string> { { "txt_fromdate", "04/04/2031" }, { "Txt_Todate", "03/04/2031" } });
+        await b.Click("Search", new Dictionary<string, string> { { "txt_fromdate", $"04/04/{Y}" }, { "Txt_Todate", $"03/04/{Y}" } });
         Assert.Equal("The from date must not be after the to date", b.Text("lblerror"));
     }
 
@@ -74,32 +77,32 @@ public class ReportTests
     public async Task TheTypeFilterKeepsThatTypeAndIncludesItsDepositsWhenAsked()
     {
         Browser b = await Contra();
-        await PettyDeposit(b, "01/05/2031", "40");
-        await PettyWithdraw(b, "01/05/2031", "15");
-        await Search(b, "Petty Withdraw", "01/05/2031", "01/05/2031");
-        Assert.Equal(new List<string> { "01/05/2031 Petty Withdraw 15.00" }, Entries(b));
+        await PettyDeposit(b, $"01/05/{Y}", "40");
+        await PettyWithdraw(b, $"01/05/{Y}", "15");
+        await Search(b, "Petty Withdraw", $"01/05/{Y}", $"01/05/{Y}");
+        Assert.Equal(new List<string> { $"01/05/{Y} Petty Withdraw 15.00" }, Entries(b));
 
         await b.Click("Search", new Dictionary<string, string> { { "cbinclude", "on" } });
-        Assert.Equal(new List<string> { "01/05/2031 Petty Deposit 40.00", "01/05/2031 Petty Withdraw 15.00" }, Entries(b));
+        Assert.Equal(new List<string> { $"01/05/{Y} Petty Deposit 40.00", $"01/05/{Y} Petty Withdraw 15.00" }, Entries(b));
     }
 
     [Fact]
     public async Task ClickingARowShowsThatEntry()
     {
         Browser b = await Contra();
-        await PettyDeposit(b, "01/06/2031", "12");
+        await PettyDeposit(b, $"01/06/{Y}", "12");
         string refNo = b.Value("txtrefno");
-        await Search(b, "", "01/06/2031", "01/06/2031");
+        await Search(b, "", $"01/06/{Y}", $"01/06/{Y}");
         await b.Post(null, b.Name("FpSpread1") ?? "ctl00$MainContent$FpSpread1", "CellClick,0,3");
-        Assert.StartsWith("Ref No " + refNo + ": Petty Deposit of 12.00 on 01/06/2031", b.Text("lbl_alert1"));
+        Assert.StartsWith("Ref No " + refNo + $": Petty Deposit of 12.00 on 01/06/{Y}", b.Text("lbl_alert1"));
     }
 
     [Fact]
     public async Task TheExcelFileHoldsTheReportsRows()
     {
         Browser b = await Contra();
-        await PettyDeposit(b, "01/07/2031", "33");
-        await Search(b, "", "01/07/2031", "01/07/2031");
+        await PettyDeposit(b, $"01/07/{Y}", "33");
+        await Search(b, "", $"01/07/{Y}", $"01/07/{Y}");
         byte[] file = await b.Download(new Dictionary<string, string> { { "txtexcelname", "contra" }, { b.Name("btnExcel"), "Excel" } });
         using (XLWorkbook book = new XLWorkbook(new MemoryStream(file)))
         {
@@ -115,8 +118,8 @@ public class ReportTests
     public async Task AnEmptyReportNameIsRefused()
     {
         Browser b = await Contra();
-        await PettyDeposit(b, "01/08/2031", "5");
-        await Search(b, "", "01/08/2031", "01/08/2031");
+        await PettyDeposit(b, $"01/08/{Y}", "5");
+        await Search(b, "", $"01/08/{Y}", $"01/08/{Y}");
         await b.Click("btnExcel", new Dictionary<string, string> { { "txtexcelname", "" } });
         Assert.Equal("Please Enter Your Report Name", b.Text("lblvalidation1"));
     }
@@ -125,11 +128,11 @@ public class ReportTests
     public async Task PrintShowsTheReportUnderItsHeading()
     {
         Browser b = await Contra();
-        await PettyDeposit(b, "01/09/2031", "18");
-        await Search(b, "", "01/09/2031", "01/09/2031");
+        await PettyDeposit(b, $"01/09/{Y}", "18");
+        await Search(b, "", $"01/09/{Y}", $"01/09/{Y}");
         List<List<string>> report = b.Rows("FpSpread1");
         await b.Click("btnprintmasterhed");
-        Assert.Equal("Riverside College of Arts and Science<br />Contra Report<br />From 01/09/2031 To 01/09/2031", b.Text("lblheading"));
+        Assert.Equal($"Riverside College of Arts and Science<br />Contra Report<br />From 01/09/{Y} To 01/09/{Y}", b.Text("lblheading"));
         Assert.Equal(report, b.Rows("tblprint"));
     }
 }
