@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -32,6 +34,13 @@ public partial class DFCR_Report : System.Web.UI.Page
             checkdicon_Changed(sender, e);
             cbdate_Changed(sender, e);
             cbbankcheck_Changed(sender, e);
+        }
+        else
+        {
+            // Without Admit is enabled by the page's script while Before Admission is checked, so
+            // the server, which built it disabled, reads what the browser posted for it.
+            cbWithoutAdm.Enabled = cbbfadm.Checked;
+            cbWithoutAdm.Checked = cbbfadm.Checked && Request.Form[cbWithoutAdm.UniqueID] != null;
         }
     }
     #endregion
@@ -312,33 +321,254 @@ public partial class DFCR_Report : System.Web.UI.Page
     #region report
     static readonly string[] columnNames = { "Date", "Receipt No", "Roll No", "Student Name", "Degree", "Semester", "Header", "Ledger", "Pay Mode", "Amount" };
 
-    // Filled by the report work.
-    protected void btnExcel_Click(object sender, EventArgs e)
+    // The columns in the order chosen under Column Order; all of them until then.
+    protected List<string> reportColumns
     {
+        get { return (ViewState["colorder"] as string[] ?? columnNames).ToList(); }
     }
 
     protected void btnGo_Click(object sender, EventArgs e)
     {
+        DateTime from = DateTime.Today, to = DateTime.Today;
+        if (cbdate.Checked && (!DateTime.TryParseExact(txt_fromdate.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out from)
+            || !DateTime.TryParseExact(txt_todate.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out to) || from > to))
+        {
+            showAlert("Enter a from date not after the to date, as dd/MM/yyyy");
+            return;
+        }
+        DataTable rows = reportRows(from, to);
+        print.Visible = spreadDet.Visible = divlabl.Visible = rows.Rows.Count > 0;
+        if (rows.Rows.Count == 0)
+            showAlert("No Records Found");
+        else if (cbabstract.Checked)
+            fillAbstract(rows);
+        else
+            fillDetails(rows);
+    }
+
+    protected void showAlert(string text)
+    {
+        print.Visible = spreadDet.Visible = divlabl.Visible = false;
+        alertDiv.Visible = true;
+        lbl_alert.Text = text;
     }
 
     protected void btn_errorclose_Click(object sender, EventArgs e)
     {
+        alertDiv.Visible = false;
     }
 
-    protected void btn_print_Click(object sender, EventArgs e)
+    // Receipts (or payments, by rbtype) that pass every filter; with Yet To Be Paid or Both, also the
+    // fees demanded that receipts have not covered, as rows with no date, receipt number or pay mode.
+    protected DataTable reportRows(DateTime from, DateTime to)
     {
+        string level = ddlacctype.SelectedValue;
+        int[] accounts = level == "Ledger"
+            ? treeledger.CheckedNodes.Cast<TreeNode>().Where(n => n.Parent != null).Select(n => Convert.ToInt32(n.Value)).ToArray()
+            : chosenValues(cblheader);
+        string joins = " join gen_studenttab s on s.APP_NO_INT = x.APP_NO_INT join gen_degreetab d on d.DEGREE_CODE_INT = s.DEGREE_CODE_INT join gen_departmenttab p on p.DEPT_CODE_INT = d.DEPT_CODE_INT"
+            + " join FIN_HEADERMASTER h on h.HEADER_ID_INT = x.HEADER_ID_INT left join FIN_GROUPHEADERMASTER g on g.GROUPHEADER_ID_INT = h.GROUPHEADER_ID_INT join FIN_LEDGERMASTER l on l.LEDGER_ID_INT = x.LEDGER_ID_INT"
+            + " where d.COLLEGECODE_INT = @p0 and d.TYPE_VCH = @p1 and s.BATCH_YEAR_INT = any(@p2) and d.COURSE_VCH = any(@p3) and d.DEGREE_CODE_INT = any(@p4) and x.SEMESTER_INT = any(@p5)"
+            + " and (@p6 = 'All' or s.MODE_INT::varchar = @p6) and (case @p7 when 'Group Header' then h.GROUPHEADER_ID_INT when 'Header' then h.HEADER_ID_INT else l.LEDGER_ID_INT end) = any(@p8)"
+            + " and x.FINYEAR_ID_INT = any(@p9) and (not @p10 or x.FEECAT_ID_INT = any(@p11)) and (@p12 or s.ONROLL_INT = 1)";
+        string columns = "s.ROLL_NO_VCH, s.STUD_NAME_VCH, d.DEGREE_ACR_VCH, d.COURSE_VCH || ' - ' || p.DEPT_NAME_VCH as DEGREENAME, x.SEMESTER_INT, h.HEADERNAME_VCH,"
+            + " coalesce(g.GROUPHEADERNAME_VCH, '') as GROUPHEADER, l.LEDGERNAME_VCH, coalesce(l.LEDGERACR_VCH, l.LEDGERNAME_VCH) as LEDGERACR, d.DEGREE_CODE_INT";
+        string paid = "select x.RECEIPT_DT, x.RECEIPTNO_VCH, " + columns + ", m.PAYMODE_VCH, x.PAYMODE_INT, x.AMOUNT_DB, coalesce(x.DEDUCTREASON_VCH, '') as REASON"
+            + " from fin_feereceipt_tab x join FIN_PAYMODEMASTER m on m.PAYMODE_INT = x.PAYMODE_INT" + joins
+            + " and x.COLLEGECODE_INT = @p0 and x.PAYMODE_INT = any(@p13) and (not @p14 or x.ACCOUNTID_INT = any(@p15)) and (not @p16 or x.RECEIPT_DT between @p17 and @p18)"
+            + " and x.TRANSTYPE_INT = @p19 and (@p20 or x.ARREAR_INT = 0) and (s.ADMIT_DT <= x.RECEIPT_DT or @p21 and s.ADMIT_DT > x.RECEIPT_DT or @p22 and s.ADMIT_DT is null)";
+        string covered = "coalesce((select sum(r.AMOUNT_DB) from fin_feereceipt_tab r where r.APP_NO_INT = x.APP_NO_INT and r.LEDGER_ID_INT = x.LEDGER_ID_INT"
+            + " and r.FEECAT_ID_INT = x.FEECAT_ID_INT and r.FINYEAR_ID_INT = x.FINYEAR_ID_INT and r.TRANSTYPE_INT = 0), 0)";
+        string due = "select null::date as RECEIPT_DT, ''::varchar as RECEIPTNO_VCH, " + columns + ", 'Yet To Be Paid' as PAYMODE_VCH, 0 as PAYMODE_INT, x.FEEAMOUNT_DB - " + covered
+            + " as AMOUNT_DB, '' as REASON from FIN_FEEALLOT_TAB x" + joins + " and x.FEEAMOUNT_DB > " + covered;
+        string sql = ddlfeetype.SelectedValue == "Paid" ? paid : ddlfeetype.SelectedValue == "Yet To Be Paid" ? due : paid + " union all " + due;
+        return dal.GetTable("select * from (" + sql + ") r order by RECEIPT_DT nulls last, DEGREE_CODE_INT, RECEIPTNO_VCH",
+            college, ddltype.SelectedValue, chosenValues(cbl_batch), chosenTexts(cbl_degree), chosenValues(cbl_dept), chosenValues(cbl_sem),
+            ddlstudtype.SelectedValue, level, accounts, chosenValues(chklsfyear), checkdicon.Checked, chosenValues(cblinclude), chkfeeroll.Checked,
+            chosenValues(chkl_paid), cbbankcheck.Checked, chosenValues(cblbank), cbdate.Checked, from, to, Convert.ToInt32(rbtype.SelectedValue),
+            arrear.Checked, cbbfadm.Checked, cbbfadm.Checked && cbWithoutAdm.Checked);
     }
 
+    protected string cellText(DataRow row, string column)
+    {
+        switch (column)
+        {
+            case "Date": return row["RECEIPT_DT"] is DBNull ? "" : ((DateTime)row["RECEIPT_DT"]).ToString("dd/MM/yyyy");
+            case "Receipt No": return row["RECEIPTNO_VCH"].ToString();
+            case "Roll No": return row["ROLL_NO_VCH"].ToString();
+            case "Student Name": return row["STUD_NAME_VCH"].ToString();
+            case "Degree": return row[cbdeptName.Checked ? "DEGREENAME" : "DEGREE_ACR_VCH"].ToString();
+            case "Semester": return row["SEMESTER_INT"].ToString();
+            case "Header": return row["HEADERNAME_VCH"].ToString();
+            case "Ledger": return row[cbledgacr.Checked ? "LEDGERACR" : "LEDGERNAME_VCH"].ToString();
+            case "Pay Mode": return row["PAYMODE_VCH"].ToString();
+            case "Deduct Reason": return row["REASON"].ToString();
+            default: return money(Convert.ToDecimal(row["AMOUNT_DB"]));
+        }
+    }
+
+    protected static string money(decimal amount)
+    {
+        return amount.ToString("0.00", CultureInfo.InvariantCulture);
+    }
+
+    // One row a receipt, coloured by its pay mode, with the subtotals the options ask for and a grand total.
+    protected void fillDetails(DataTable rows)
+    {
+        List<string> columns = reportColumns;
+        if (!columns.Contains("Amount"))
+            columns.Add("Amount");
+        if (Reason.Checked)
+            columns.Insert(columns.IndexOf("Amount"), "Deduct Reason");
+        bool datewise = cbdegwisetotal.Checked && !cbdgreename.Checked, deptwise = deptwiseTotal.Checked;
+        DataView view = rows.DefaultView;
+        if (deptwise && !datewise)
+            view.Sort = "DEGREE_CODE_INT, RECEIPT_DT, RECEIPTNO_VCH";
+        Label[] legend = { lblcash, lblchq, lbldd, lblchal, lblonline, lblcard, lblneft };
+        List<string[]> lines = new List<string[]>();
+        List<Color> colors = new List<Color>();
+        int amountColumn = columns.IndexOf("Amount") + 1, number = 0;
+        Action<string, decimal> subtotal = (label, sum) =>
+        {
+            string[] line = new string[columns.Count + 1];
+            line[1] = label;
+            line[amountColumn] = money(sum);
+            lines.Add(line);
+            colors.Add(Color.Empty);
+        };
+        decimal dateSum = 0, deptSum = 0, total = 0;
+        string lastDate = null, lastDept = null, lastDeptName = null;
+        foreach (DataRowView item in view)
+        {
+            DataRow row = item.Row;
+            string date = cellText(row, "Date"), dept = row["DEGREE_CODE_INT"].ToString();
+            if (deptwise && lastDept != null && (dept != lastDept || datewise && date != lastDate))
+            {
+                subtotal(lastDeptName + " Total", deptSum);
+                deptSum = 0;
+            }
+            if (datewise && lastDate != null && date != lastDate)
+            {
+                subtotal((lastDate == "" ? "Yet To Be Paid" : lastDate) + " Total", dateSum);
+                dateSum = 0;
+            }
+            string[] line = new string[columns.Count + 1];
+            line[0] = (++number).ToString();
+            for (int c = 0; c < columns.Count; c++)
+                line[c + 1] = cellText(row, columns[c]);
+            lines.Add(line);
+            int mode = Convert.ToInt32(row["PAYMODE_INT"]);
+            colors.Add(mode >= 1 && mode <= legend.Length ? legend[mode - 1].BackColor : Color.Empty);
+            decimal amount = Convert.ToDecimal(row["AMOUNT_DB"]);
+            dateSum += amount;
+            deptSum += amount;
+            total += amount;
+            lastDate = date;
+            lastDept = dept;
+            lastDeptName = row["DEGREENAME"].ToString();
+        }
+        if (deptwise)
+            subtotal(lastDeptName + " Total", deptSum);
+        if (datewise)
+            subtotal((lastDate == "" ? "Yet To Be Paid" : lastDate) + " Total", dateSum);
+        subtotal("Grand Total", total);
+        columns.Insert(0, "S.No");
+        fillSheet(columns, lines, colors);
+    }
+
+    // Totals by header (or group header, or ledger, as the account type says) and pay mode.
+    protected void fillAbstract(DataTable rows)
+    {
+        string nameColumn = ddlacctype.SelectedValue == "Group Header" ? "GROUPHEADER" : ddlacctype.SelectedValue == "Header" ? "HEADERNAME_VCH" : cbledgacr.Checked ? "LEDGERACR" : "LEDGERNAME_VCH";
+        List<DataRow> all = rows.Rows.Cast<DataRow>().ToList();
+        List<string> modes = all.OrderBy(r => Convert.ToInt32(r["PAYMODE_INT"])).Select(r => r["PAYMODE_VCH"].ToString()).Distinct().ToList();
+        List<string> names = all.Select(r => r[nameColumn].ToString()).Distinct().OrderBy(n => n).ToList();
+        List<string> columns = new List<string> { "S.No", ddlacctype.SelectedValue };
+        columns.AddRange(modes);
+        columns.Add("Total");
+        List<string[]> lines = new List<string[]>();
+        Func<IEnumerable<DataRow>, decimal> sum = list => list.Sum(r => Convert.ToDecimal(r["AMOUNT_DB"]));
+        for (int n = 0; n < names.Count; n++)
+        {
+            List<DataRow> mine = all.Where(r => r[nameColumn].ToString() == names[n]).ToList();
+            List<string> line = new List<string> { (n + 1).ToString(), names[n] };
+            line.AddRange(modes.Select(m => money(sum(mine.Where(r => r["PAYMODE_VCH"].ToString() == m)))));
+            line.Add(money(sum(mine)));
+            lines.Add(line.ToArray());
+        }
+        List<string> totals = new List<string> { "", "Grand Total" };
+        totals.AddRange(modes.Select(m => money(sum(all.Where(r => r["PAYMODE_VCH"].ToString() == m)))));
+        totals.Add(money(sum(all)));
+        lines.Add(totals.ToArray());
+        fillSheet(columns, lines, lines.Select(l => Color.Empty).ToList());
+    }
+
+    protected void fillSheet(List<string> columns, List<string[]> lines, List<Color> colors)
+    {
+        FarPoint.Web.Spread.SheetView sheet = spreadDet.Sheets[0];
+        sheet.ColumnCount = columns.Count;
+        sheet.RowCount = lines.Count;
+        sheet.ActiveRow = -1;
+        for (int c = 0; c < columns.Count; c++)
+            sheet.ColumnHeader.Cells[0, c].Text = columns[c];
+        for (int r = 0; r < lines.Count; r++)
+        {
+            sheet.Rows[r].BackColor = colors[r];
+            for (int c = 0; c < columns.Count; c++)
+                sheet.Cells[r, c].Text = lines[r][c] ?? "";
+        }
+    }
+
+    #region column order
+    protected void lnkcolorder_Click(object sender, EventArgs e)
+    {
+        List<string> columns = reportColumns;
+        foreach (ListItem item in cblcolumnorder.Items)
+            item.Selected = columns.Contains(item.Text);
+        cb_column.Checked = cblcolumnorder.Items.Cast<ListItem>().All(i => i.Selected);
+        divcolorder.Style["display"] = "block";
+    }
+
+    // The page's script posts the positions of the columns in the order they were ticked (colorder);
+    // ticked columns it did not see keep their earlier place after them.
     protected void btncolorderOK_Click(object sender, EventArgs e)
     {
+        List<string> ticked = cblcolumnorder.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => i.Text).ToList();
+        List<string> order = (Request.Form["colorder"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
+            .Select(i => cblcolumnorder.Items[Convert.ToInt32(i)].Text).Where(ticked.Contains).Distinct().ToList();
+        order.AddRange(reportColumns.Concat(ticked).Where(c => ticked.Contains(c) && !order.Contains(c)).Distinct());
+        ViewState["colorder"] = order.ToArray();
+        divcolorder.Style["display"] = "none";
+        if (spreadDet.Visible)
+            btnGo_Click(sender, e);
+    }
+    #endregion
+
+    #region export and print
+    protected void btnExcel_Click(object sender, EventArgs e)
+    {
+        if (txtexcelname.Text.Trim() == "")
+        {
+            lblvalidation1.Text = "Please Enter Report Name";
+            return;
+        }
+        Response.Clear();
+        Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+        Response.AddHeader("Content-Disposition", "attachment; filename=" + txtexcelname.Text.Trim() + ".xlsx");
+        spreadDet.SaveExcel(Response.OutputStream);
+        Response.End();
     }
 
     protected void btnprintmaster_Click(object sender, EventArgs e)
     {
+        Printcontrolhed.ShowSettings("Daily Fee Collection Report");
     }
 
-    protected void lnkcolorder_Click(object sender, EventArgs e)
+    protected void btn_print_Click(object sender, EventArgs e)
     {
+        Printcontrolhed.ShowReport(spreadDet, ddlcollege.SelectedItem.Text, Printcontrolhed.ReportTitle == "" ? "Daily Fee Collection Report" : Printcontrolhed.ReportTitle,
+            cbdate.Checked ? "From " + txt_fromdate.Text + " To " + txt_todate.Text : "All Dates");
     }
+    #endregion
     #endregion
 }

@@ -148,10 +148,12 @@ public class Browser
         return await (await client.PostAsync(new Uri(Url, action), new FormUrlEncodedContent(form))).Content.ReadAsByteArrayAsync();
     }
 
-    /// <summary>Clicks a submit button, or an image button (posted as its click position).</summary>
+    /// <summary>Clicks a submit button, an image button (posted as its click position) or a link button.</summary>
     public Task<string> Click(string id, Dictionary<string, string> values = null)
     {
         values = new Dictionary<string, string>(values ?? new Dictionary<string, string>());
+        if (Tag(id).StartsWith("<a"))
+            return Post(values, Regex.Match(WebUtility.HtmlDecode(Tag(id)), @"__doPostBack\('([^']+)").Groups[1].Value);
         if (Attr(Tag(id), "type") == "image")
         {
             values[Name(id) + ".x"] = "1";

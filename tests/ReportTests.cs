@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using ClosedXML.Excel;
 using Xunit;
 
 public class ReportTests
@@ -104,14 +102,8 @@ public class ReportTests
         await PettyDeposit(b, $"01/07/{Y}", "33");
         await Search(b, "", $"01/07/{Y}", $"01/07/{Y}");
         byte[] file = await b.Download(new Dictionary<string, string> { { "txtexcelname", "contra" }, { b.Name("btnExcel"), "Excel" } });
-        using (XLWorkbook book = new XLWorkbook(new MemoryStream(file)))
-        {
-            IXLWorksheet sheet = book.Worksheet(1);
-            List<List<string>> rows = b.Rows("FpSpread1");
-            for (int r = 0; r < rows.Count; r++)
-                for (int c = 0; c < rows[r].Count; c++)
-                    Assert.Equal(rows[r][c], sheet.Cell(r + 1, c + 1).GetString());
-        }
+        List<List<string>> rows = b.Rows("FpSpread1");
+        Assert.Equal(rows, Excel.Rows(file, rows));
     }
 
     [Fact]

@@ -2976,7 +2976,7 @@ namespace ASP {
             @__w.Write(divcolorder.ClientID);
             @__w.Write(@"');
                 txt.style.display = ""none"";
-                return false;
+                return true;
             }
             function columnOrderCbl() {
                 var cball = document.getElementById('");

@@ -36,11 +36,44 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControlTree(usercontrols_printmaster_ascx @__ctrl) {
+        private global::System.Web.UI.WebControls.TextBox @__BuildControltxttitle() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.@txttitle = @__ctrl;
+            @__ctrl.@ApplyStyleSheetSkin(this.Page);
+            @__ctrl.@ID = "txttitle";
+            @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(300, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlpnlsettings() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.@pnlsettings = @__ctrl;
+            @__ctrl.@TemplateControl = this;
+            @__ctrl.@ApplyStyleSheetSkin(this.Page);
+            @__ctrl.@ID = "pnlsettings";
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
-<div class=""printarea"">
-    <center>
+        Report Title
+        "));
+            @__parser.AddParsedSubObject(this.@__BuildControltxttitle());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
+    "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlpnlreport() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.@pnlreport = @__ctrl;
+            @__ctrl.@TemplateControl = this;
+            @__ctrl.@ApplyStyleSheetSkin(this.Page);
+            @__ctrl.@ID = "pnlreport";
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
         "));
             @__parser.AddParsedSubObject(this.@__BuildControllblheading());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
@@ -50,6 +83,20 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
         <br />
         <input type=""button"" value=""Print"" onclick=""window.print()"" />
+    "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(usercontrols_printmaster_ascx @__ctrl) {
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
+<div class=""printarea"">
+    <center>
+    "));
+            @__parser.AddParsedSubObject(this.@__BuildControlpnlsettings());
+            @__parser.AddParsedSubObject(this.@__BuildControlpnlreport());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
     </center>
 </div>
 "));

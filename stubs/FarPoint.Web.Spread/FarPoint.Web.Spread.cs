@@ -43,6 +43,29 @@ namespace FarPoint.Web.Spread
         }
     }
 
+    public class Row
+    {
+        public Color BackColor { get; set; }
+    }
+
+    public class Rows
+    {
+        readonly SheetView sheet;
+
+        internal Rows(SheetView sheet) { this.sheet = sheet; }
+
+        public Row this[int row]
+        {
+            get
+            {
+                Row r;
+                if (!sheet.rows.TryGetValue(row, out r))
+                    sheet.rows[row] = r = new Row();
+                return r;
+            }
+        }
+    }
+
     /// <summary>The header row above the sheet's columns.</summary>
     public class ColumnHeader
     {
@@ -54,12 +77,14 @@ namespace FarPoint.Web.Spread
     public class SheetView
     {
         internal Dictionary<string, Cell> cells = new Dictionary<string, Cell>();
+        internal Dictionary<int, Row> rows = new Dictionary<int, Row>();
 
         public SheetView() : this(true) { }
 
         internal SheetView(bool withHeader)
         {
             Cells = new Cells(this);
+            Rows = new Rows(this);
             if (withHeader)
                 ColumnHeader = new ColumnHeader();
         }
@@ -70,6 +95,7 @@ namespace FarPoint.Web.Spread
         public int ColumnCount { get; set; }
         public int ActiveRow { get; set; } = -1;
         public Cells Cells { get; private set; }
+        public Rows Rows { get; private set; }
         public ColumnHeader ColumnHeader { get; private set; }
 
         internal string[] Texts()
@@ -84,7 +110,10 @@ namespace FarPoint.Web.Spread
         internal object Save()
         {
             ColumnHeader.header.ColumnCount = ColumnCount;
-            return new object[] { RowCount, ColumnCount, ActiveRow, Texts(), ColumnHeader.header.Texts() };
+            int[] colors = new int[RowCount];
+            for (int r = 0; r < RowCount; r++)
+                colors[r] = Rows[r].BackColor.ToArgb();
+            return new object[] { RowCount, ColumnCount, ActiveRow, Texts(), ColumnHeader.header.Texts(), colors };
         }
 
         internal void Load(object state)
@@ -100,6 +129,11 @@ namespace FarPoint.Web.Spread
             texts = (string[])s[4];
             for (int c = 0; c < texts.Length; c++)
                 ColumnHeader.Cells[0, c].Text = texts[c];
+            rows.Clear();
+            int[] colors = (int[])s[5];
+            for (int r = 0; r < colors.Length; r++)
+                if (colors[r] != 0)
+                    Rows[r].BackColor = Color.FromArgb(colors[r]);
         }
     }
 
@@ -174,8 +208,9 @@ namespace FarPoint.Web.Spread
             writer.RenderEndTag();
             for (int r = 0; r < sheet.RowCount; r++)
             {
-                if (r == sheet.ActiveRow && !sheet.SelectionBackColor.IsEmpty)
-                    writer.AddStyleAttribute(HtmlTextWriterStyle.BackgroundColor, ColorTranslator.ToHtml(sheet.SelectionBackColor));
+                Color back = r == sheet.ActiveRow && !sheet.SelectionBackColor.IsEmpty ? sheet.SelectionBackColor : sheet.Rows[r].BackColor;
+                if (!back.IsEmpty)
+                    writer.AddStyleAttribute(HtmlTextWriterStyle.BackgroundColor, ColorTranslator.ToHtml(back));
                 writer.RenderBeginTag(HtmlTextWriterTag.Tr);
                 for (int c = 0; c < sheet.ColumnCount; c++)
                 {
