@@ -205,7 +205,7 @@ public partial class Contra : System.Web.UI.Page
     protected void btnDeposit_Click(object sender, EventArgs e)
     {
         popwindow.Visible = true;
-        bindList(ddl_header, "select HEADER_ID_INT, HEADERNAME_VCH from FIN_HEADERMASTER order by HEADERNAME_VCH");
+        bindHeaders(ddl_header);
         ddl_header_SelectedIndexChanged(sender, e);
         bindNarrations();
         txtptydt.Text = txtbkdt.Text = currentDate;
@@ -238,7 +238,7 @@ public partial class Contra : System.Web.UI.Page
 
     protected void ddl_header_SelectedIndexChanged(object sender, EventArgs e)
     {
-        bindList(ddlledger, "select LEDGER_ID_INT, LEDGERNAME_VCH from FIN_LEDGERMASTER where HEADER_ID_INT = @p0 order by LEDGERNAME_VCH", Convert.ToInt32(ddl_header.SelectedValue == "" ? "0" : ddl_header.SelectedValue));
+        bindLedgers(ddl_header, ddlledger);
     }
 
     protected void ddl_Ledger_SelectedIndexChanged(object sender, EventArgs e)
@@ -421,6 +421,17 @@ public partial class Contra : System.Web.UI.Page
         list.DataBind();
     }
 
+    protected void bindHeaders(DropDownList headers)
+    {
+        bindList(headers, "select HEADER_ID_INT, HEADERNAME_VCH from FIN_HEADERMASTER order by HEADERNAME_VCH");
+    }
+
+    // The ledgers of the header chosen in the header list.
+    protected void bindLedgers(DropDownList header, DropDownList ledgers)
+    {
+        bindList(ledgers, "select LEDGER_ID_INT, LEDGERNAME_VCH from FIN_LEDGERMASTER where HEADER_ID_INT = @p0 order by LEDGERNAME_VCH", Convert.ToInt32(header.SelectedValue == "" ? "0" : header.SelectedValue));
+    }
+
     protected void bindNarrations()
     {
         bindList(ddl_narrotion, "select NARRATION_VCH, NARRATION_VCH as text from FIN_NARRATIONMASTER order by NARRATION_VCH");
@@ -527,7 +538,7 @@ public partial class Contra : System.Web.UI.Page
         divpety.Visible = true;
         divbank.Visible = false;
         lbloutput.Text = "Petty Cash Withdraw";
-        bindList(ddlhead, "select HEADER_ID_INT, HEADERNAME_VCH from FIN_HEADERMASTER order by HEADERNAME_VCH");
+        bindHeaders(ddlhead);
         ddlhead_SelectedIndexChanged(sender, e);
         txt_date.Text = currentDate;
     }
@@ -544,7 +555,7 @@ public partial class Contra : System.Web.UI.Page
 
     protected void ddlhead_SelectedIndexChanged(object sender, EventArgs e)
     {
-        bindList(ddlledg, "select LEDGER_ID_INT, LEDGERNAME_VCH from FIN_LEDGERMASTER where HEADER_ID_INT = @p0 order by LEDGERNAME_VCH", Convert.ToInt32(ddlhead.SelectedValue == "" ? "0" : ddlhead.SelectedValue));
+        bindLedgers(ddlhead, ddlledg);
         ddlledg_SelectedIndexChanged(sender, e);
     }
 
