@@ -91,18 +91,10 @@ public class Browser
         return await Read(await client.PostAsync(new Uri(Url, action), new FormUrlEncodedContent(form)));
     }
 
-    public Task<string> Fill(string id, string text) { return Post(new Dictionary<string, string> { { id, text } }); }
-
     /// <summary>Picks an option of a list whose change posts back.</summary>
     public Task<string> Select(string id, string value)
     {
         return Post(new Dictionary<string, string> { { id, value } }, Name(id));
-    }
-
-    /// <summary>Changes a text box whose change posts back.</summary>
-    public Task<string> Change(string id, string text)
-    {
-        return Post(new Dictionary<string, string> { { id, text } }, Name(id));
     }
 
     /// <summary>Calls a page method as the autocomplete does and returns its JSON answer.</summary>
