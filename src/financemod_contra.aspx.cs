@@ -130,6 +130,7 @@ public partial class Contra : System.Web.UI.Page
 
         pnlCash.Visible = false;
         pnlBank.Visible = false;
+        fillReportLists();
     }
     #endregion
 
@@ -642,13 +643,19 @@ public partial class Contra : System.Web.UI.Page
     protected void rb_report_OnCheckedChanged(object sender, EventArgs e)
     {
         showReportPart(true);
+        fillReportLists();
+        txt_fromdate.ReadOnly = false;
+        ddltype_indexChanged(sender, e);
+    }
+
+    // The report's type list (All and each entry type) and college list.
+    protected void fillReportLists()
+    {
         ddltype.Items.Clear();
         ddltype.Items.Add(new ListItem("All", ""));
         foreach (string type in entryTypes)
             ddltype.Items.Add(type);
         bindList(ddlclg, "select COLLEGECODE_INT, COLLNAME_VCH from gen_collegetab order by COLLEGECODE_INT");
-        txt_fromdate.ReadOnly = false;
-        ddltype_indexChanged(sender, e);
     }
 
     // The entry part (deposit and withdraw) and the report part take turns on the page.
@@ -734,6 +741,8 @@ public partial class Contra : System.Web.UI.Page
             sheet.Cells[r, 8].Text = amount.ToString("0.00", CultureInfo.InvariantCulture);
             total += amount;
         }
+        for (int c = 0; c < 7; c++)
+            sheet.Cells[entries.Rows.Count, c].Text = "";
         sheet.Cells[entries.Rows.Count, 7].Text = "Total";
         sheet.Cells[entries.Rows.Count, 8].Text = total.ToString("0.00", CultureInfo.InvariantCulture);
         divfp.Visible = FpSpread1.Visible = print.Visible = true;

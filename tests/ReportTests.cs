@@ -59,6 +59,18 @@ public class ReportTests
     }
 
     [Fact]
+    public async Task SearchOnTheFirstViewListsTodaysEntriesOfTheFirstCollege()
+    {
+        Browser b = await Contra();
+        string today = System.DateTime.Today.ToString("dd/MM/yyyy");
+        await PettyDeposit(b, today, "9");
+        string refNo = b.Value("txtrefno");
+        await b.Menu("Contra");
+        await b.Click("Search");
+        Assert.Contains($"{today} {refNo} Petty Deposit 9.00", b.Rows("FpSpread1").Select(r => string.Join(" ", r.Skip(1).Take(3).Append(r.Last()))));
+    }
+
+    [Fact]
     public async Task TheDateRangeTakesInBothEnds()
     {
         Browser b = await Contra();
@@ -82,6 +94,10 @@ public class ReportTests
 
         await b.Click("Search", new Dictionary<string, string> { { "cbinclude", "on" } });
         Assert.Equal(new List<string> { $"01/05/{Y} Petty Deposit 40.00", $"01/05/{Y} Petty Withdraw 15.00" }, Entries(b));
+
+        // A shorter search after a longer one leaves none of the longer one's cells in its total row.
+        await b.Click("Search", new Dictionary<string, string> { { "cbinclude", null } });
+        Assert.Equal(new List<string> { "", "", "", "", "", "", "", "Total", "15.00" }, b.Rows("FpSpread1").Last());
     }
 
     [Fact]
