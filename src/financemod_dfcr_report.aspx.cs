@@ -538,6 +538,9 @@ public partial class DFCR_Report : System.Web.UI.Page
             .Select(i => cblcolumnorder.Items[Convert.ToInt32(i)].Text).Where(ticked.Contains).Distinct().ToList();
         order.AddRange(reportColumns.Concat(ticked).Where(c => ticked.Contains(c) && !order.Contains(c)).Distinct());
         ViewState["colorder"] = order.ToArray();
+        // Mono reads a control's style once, when the tree sets it, and misses the shown overlay's
+        // style that view state brings back; read it again so that hiding it is not taken as no change.
+        divcolorder.Style.Value = divcolorder.Attributes["style"];
         divcolorder.Style["display"] = "none";
         if (spreadDet.Visible)
             btnGo_Click(sender, e);

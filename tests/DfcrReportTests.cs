@@ -156,8 +156,11 @@ public class DfcrReportTests
         for (int i = 0; i < 10; i++)
             ticks["cblcolumnorder_" + i] = i == 9 || i == 3 || i == 0 ? b.Value("cblcolumnorder_" + i) : null;
         await b.Click("btncolorderOK", ticks);
+        Assert.Contains("display:none", b.Tag("divcolorder"));
         Assert.Equal(new List<string> { "S.No", "Amount", "Student Name", "Date" }, b.Rows("spreadDet")[0]);
         Assert.Equal(new List<string> { "1", "1200.00", "Bhavana S", Day(2) }, b.Rows("spreadDet")[1]);
+        await b.Click("lnkcolorder");
+        Assert.Contains("display:block", b.Tag("divcolorder"));
     }
 
     [Fact]
