@@ -22,19 +22,29 @@ public partial class Contra : System.Web.UI.Page
     /// carry across sessions.
     /// </summary>
     static decimal remainAmount, findelNetoutstandingAmt = 0;
-    static decimal grandTotal = 0;
-    static DataTable dt = new DataTable();
+    decimal grandTotal = 0;
+    DataTable dt = new DataTable();
 
-    static decimal temppetty = 0;
+    decimal temppetty = 0;
     decimal newrow2;
     int l1no;
-    static int addrowno = 0;
+    int addrowno = 0;
     int ptyAdd;
     static double diff = 0;
     static double cb;
-    static int enableBankReceipts;
-    static int cloudId;
-    static String menuId, appStatus, currentDate;
+    int cloudId;
+    String menuId, appStatus;
+    // Kept in the page's view state, so each user's page keeps its own values across postbacks.
+    int enableBankReceipts
+    {
+        get { return Convert.ToInt32(ViewState["enableBankReceipts"]); }
+        set { ViewState["enableBankReceipts"] = value; }
+    }
+    String currentDate
+    {
+        get { return Convert.ToString(ViewState["currentDate"]); }
+        set { ViewState["currentDate"] = value; }
+    }
     #endregion
 
     #region pageload
@@ -92,8 +102,7 @@ public partial class Contra : System.Web.UI.Page
                 chkBnkToBnk.Visible = false;
                 chkBnkToBnk.Enabled = false;
 
-                // dt is static, so rows left by an earlier load are dropped here together with the
-                // session grid source.
+                // A first load starts with an empty grid and session grid source.
                 if (dt != null && dt.Rows.Count > 0)
                     dt = null;
                 Session["gridSource"] = null;
