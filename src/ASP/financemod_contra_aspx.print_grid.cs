@@ -556,16 +556,8 @@ public partial class financemod_contra_aspx : global::Contra, System.Web.IHttpHa
     
     public void __DataBinding__control7(object sender, System.EventArgs e) {
         System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-        global::System.Web.UI.IDataItemContainer BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-
-        object @__value;
-        
-        @__value = System.Convert.ToString(((int)(BindingContainer.DataItemIndex + 1)), System.Globalization.CultureInfo.CurrentCulture);
-        
-        string @__stringResult = System.Convert.ToString(@__value, System.Globalization.CultureInfo.CurrentCulture);
-        if ((@__stringResult != null)) {
-            @__ctrl.Text = @__stringResult;
-        }
+        global::System.Web.UI.IDataItemContainer Container = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+        @__ctrl.Text = System.Convert.ToString(Container.DataItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture);
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -623,16 +615,7 @@ public partial class financemod_contra_aspx : global::Contra, System.Web.IHttpHa
     
     public void __DataBinding__control11(object sender, System.EventArgs e) {
         System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-        global::System.Web.UI.IDataItemContainer BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-
-        object @__value;
-        
-                          @__value = System.Convert.ToString(this.Eval("Date"), System.Globalization.CultureInfo.CurrentCulture);
-        
-        string @__stringResult = System.Convert.ToString(@__value, System.Globalization.CultureInfo.CurrentCulture);
-        if ((@__stringResult != null)) {
-            @__ctrl.Text = @__stringResult;
-        }
+        @__ctrl.Text = System.Convert.ToString(this.Eval("Date"), System.Globalization.CultureInfo.CurrentCulture);
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -696,16 +679,7 @@ public partial class financemod_contra_aspx : global::Contra, System.Web.IHttpHa
     
     public void __DataBinding__control15(object sender, System.EventArgs e) {
         System.Web.UI.WebControls.TextBox @__ctrl = ((System.Web.UI.WebControls.TextBox)(sender));
-        global::System.Web.UI.IDataItemContainer BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-
-        object @__value;
-        
-                          @__value = System.Convert.ToString(this.Eval("Deposit"), System.Globalization.CultureInfo.CurrentCulture);
-        
-        string @__stringResult = System.Convert.ToString(@__value, System.Globalization.CultureInfo.CurrentCulture);
-        if ((@__stringResult != null)) {
-            @__ctrl.Text = @__stringResult;
-        }
+        @__ctrl.Text = System.Convert.ToString(this.Eval("Deposit"), System.Globalization.CultureInfo.CurrentCulture);
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
