@@ -34,7 +34,7 @@ namespace ASP {
             this.FilteredTextBoxExtender16 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender16";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "Txt_depositAmount";
+            @__ctrl.TargetControlID = "Txt_depositAmount";
             // Combining Custom with Numbers lets the box accept digits plus the characters listed
             // in ValidChars. Dropping Custom would make ValidChars ignored, so the decimal point
             // could no longer be typed.
@@ -110,7 +110,7 @@ namespace ASP {
             // only a single depositor is completed and not a list of values separated by
             // delimiters.
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             // No ServicePath is set, so the toolkit calls a page method with this name on the page
             // itself. A static web method named Getdepositename must exist on the page class or
             // its base, with the signature that AutoCompleteExtender expects.
@@ -126,7 +126,7 @@ namespace ASP {
             // the service method as its count argument.
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "Txt_respnspersornbank";
+            @__ctrl.TargetControlID = "Txt_respnspersornbank";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -219,7 +219,7 @@ namespace ASP {
             this.CalendarExtender5 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "CalendarExtender5";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtbkdt";
+            @__ctrl.TargetControlID = "txtbkdt";
             // This format must match the way the server parses txtbkdt. For example, 5 March 2024
             // appears as "05/03/2024", so reading it as month/day would yield 3 May.
             @__ctrl.Format = "dd/MM/yyyy";
@@ -583,7 +583,7 @@ namespace ASP {
             this.FilteredTextBoxExtender17 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender17";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_searchby";
+            @__ctrl.TargetControlID = "txt_searchby";
             // The search box accepts only letters, space and "." to suit staff names. When the
             // search switches to staff code, digits are blocked unless this filter is changed.
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
@@ -598,7 +598,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "AutoCompleteExtender3";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             // The search box has its own page-method completion, Getname, which follows the same
             // rules as Getdepositename: an empty prefix is allowed, at most 10 results are
             // returned, and there is no caching.
@@ -608,7 +608,7 @@ namespace ASP {
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_searchby";
+            @__ctrl.TargetControlID = "txt_searchby";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";

@@ -46,9 +46,9 @@ namespace ASP {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender11 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender11";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtnarr";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender11";
+            @__ctrl.TargetControlID = "txtnarr";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             // The Custom flag only takes effect together with ValidChars. Here it adds "." and " "
             // to the Numbers and letter sets.
@@ -334,9 +334,9 @@ namespace ASP {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender18 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender18";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtbankaval";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender18";
+            @__ctrl.TargetControlID = "txtbankaval";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = ". ";
             return @__ctrl;
@@ -378,9 +378,9 @@ namespace ASP {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender12 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender12";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtbankamt";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender12";
+            @__ctrl.TargetControlID = "txtbankamt";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = ".";
             return @__ctrl;
@@ -440,9 +440,9 @@ namespace ASP {
             AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender4 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender4";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtchedate";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CalendarExtender4";
+            @__ctrl.TargetControlID = "txtchedate";
             // The text box receives the date in this pattern only when it is picked from the
             // calendar. Typed text is not reformatted.
             @__ctrl.Format = "dd/MM/yyyy";
@@ -484,9 +484,9 @@ namespace ASP {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender15 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender15";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtche";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender15";
+            @__ctrl.TargetControlID = "txtche";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = ".";
             return @__ctrl;
@@ -526,9 +526,9 @@ namespace ASP {
             AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender3 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender3";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtbankamtdate";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CalendarExtender3";
+            @__ctrl.TargetControlID = "txtbankamtdate";
             @__ctrl.Format = "dd/MM/yyyy";
             @__ctrl.CssClass = "cal_Theme1 ajax__calendar_active";
             return @__ctrl;
@@ -568,9 +568,9 @@ namespace ASP {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender13 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender13";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtbankwith";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender13";
+            @__ctrl.TargetControlID = "txtbankwith";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = ".- ";
             return @__ctrl;
@@ -603,12 +603,12 @@ namespace ASP {
             AjaxControlToolkit.AutoCompleteExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.AutoCompleteExtender();
             this.AutoCompleteExtender6 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender6";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoCompleteExtender6";
             // An empty delimiter list makes the whole box one term, so a choice replaces the
             // entire text instead of adding a separate entry.
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             // Getwithbank is called as a page method because ServicePath is empty. It must be a
             // static web method on this page, and its signature must match what the extender
             // sends.
@@ -623,7 +623,7 @@ namespace ASP {
             // At most 10 suggestions are requested per call.
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtbankwith";
+            @__ctrl.TargetControlID = "txtbankwith";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -663,9 +663,9 @@ namespace ASP {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender14 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender14";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtbanknarr";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender14";
+            @__ctrl.TargetControlID = "txtbanknarr";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = ". ";
             return @__ctrl;

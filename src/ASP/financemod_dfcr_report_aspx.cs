@@ -62,7 +62,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblclg = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblclg";
             @__ctrl.@Text = "College";
             @__ctrl.@Font.@Names = new string[] {
@@ -75,7 +75,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.@ddlcollege = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "ddlcollege";
             @__ctrl.@AutoPostBack = true;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 24px; width: 144px;");
@@ -88,7 +88,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lbltype = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lbltype";
             @__ctrl.@Text = "Type";
             @__ctrl.@Font.@Names = new string[] {
@@ -102,7 +102,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.@ddltype = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "ddltype";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 24px; width: 144px;");
             @__ctrl.@Font.@Names = new string[] {
@@ -117,7 +117,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblbatch = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblbatch";
             @__ctrl.@Text = "Batch";
             return @__ctrl;
@@ -129,7 +129,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txt_batch = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txt_batch";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 20px; width: 100px;");
             // A ReadOnly TextBox does not take its Text from posted data. Text changed in the
@@ -147,7 +147,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cb_batch = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cb_batch";
             @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.@Text = "Select All";
@@ -163,7 +163,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.@cbl_batch = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbl_batch";
             // Each check or uncheck posts back at once. With several lists on the page, every
             // click is a server round trip.
@@ -178,7 +178,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.@panel_batch = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "panel_batch";
             @__ctrl.@CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"width: 121px;
@@ -205,7 +205,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.@pce_batch = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "pce_batch";
             // TargetControlID and PopupControlID are resolved by ID within the same naming
             // container. The text box, panel and extender all live in one UpdatePanel template, so
@@ -256,7 +256,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lbldeg = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lbldeg";
             @__ctrl.@Text = "Degree";
             return @__ctrl;
@@ -268,7 +268,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txt_degree = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txt_degree";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 20px; width: 125px;");
             @__ctrl.@ReadOnly = true;
@@ -281,7 +281,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cb_degree = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cb_degree";
             @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.@Text = "Select All";
@@ -295,7 +295,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.@cbl_degree = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbl_degree";
             @__ctrl.@AutoPostBack = true;
             @__ctrl.@SelectedIndexChanged += new global::System.EventHandler(this.@cbl_degree_OnSelectedIndexChanged);
@@ -308,7 +308,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.@panel_degree = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "panel_degree";
             @__ctrl.@CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"width: 150px;
@@ -335,7 +335,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.@pce_degree = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "pce_degree";
             @__ctrl.@TargetControlID = "txt_degree";
             @__ctrl.@PopupControlID = "panel_degree";
@@ -380,7 +380,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lbldept = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lbldept";
             @__ctrl.@Text = "Department";
             return @__ctrl;
@@ -392,7 +392,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txt_dept = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txt_dept";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 20px; width: 140px;");
             @__ctrl.@ReadOnly = true;
@@ -405,7 +405,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cb_dept = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cb_dept";
             @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.@Text = "Select All";
@@ -419,7 +419,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.@cbl_dept = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbl_dept";
             @__ctrl.@AutoPostBack = true;
             @__ctrl.@SelectedIndexChanged += new global::System.EventHandler(this.@cbl_dept_OnSelectedIndexChanged);
@@ -432,7 +432,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.@panel_dept = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "panel_dept";
             @__ctrl.@CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"width: 250px;
@@ -459,7 +459,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.@pce_dept = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "pce_dept";
             @__ctrl.@TargetControlID = "txt_dept";
             @__ctrl.@PopupControlID = "panel_dept";
@@ -504,7 +504,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblstudtypr = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblstudtypr";
             @__ctrl.@Text = "Student Type";
             @__ctrl.@Font.@Names = new string[] {
@@ -621,7 +621,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.@ddlstudtype = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "ddlstudtype";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"font-family: Book Antiqua;
                                     height: auto;");
@@ -637,7 +637,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblacctype = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblacctype";
             @__ctrl.@Text = "A/c Type";
             @__ctrl.@Font.@Names = new string[] {
@@ -691,7 +691,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.@ddlacctype = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "ddlacctype";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"font-family: Book Antiqua;
                                     height: auto;");
@@ -706,7 +706,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@Label1 = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "Label1";
             @__ctrl.@Text = "A/c Header";
             @__ctrl.@Font.@Names = new string[] {
@@ -721,7 +721,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txtheader = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txtheader";
             @__ctrl.@Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.@CssClass = "Dropdown_Txt_Box";
@@ -742,7 +742,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbheader = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbheader";
             @__ctrl.@Font.@Names = new string[] {
                     "Book Antiqua"};
@@ -757,7 +757,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.@cblheader = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cblheader";
             @__ctrl.@AutoPostBack = true;
             @__ctrl.@Font.@Names = new string[] {
@@ -771,7 +771,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TreeView @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TreeView();
             this.@treeledger = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "treeledger";
             @__ctrl.@SelectedNodeStyle.@ForeColor = global::System.Drawing.Color.Red;
             @__ctrl.@HoverNodeStyle.@BackColor = global::System.Drawing.Color.Black;
@@ -791,7 +791,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.@paccheader = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "paccheader";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: auto; width: 250px;");
             // The extra class here limits the popup height for long lists. The plain "multxtpanel"
@@ -824,7 +824,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.@PopupControlExtender2 = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "PopupControlExtender2";
             @__ctrl.@TargetControlID = "txtheader";
             @__ctrl.@PopupControlID = "paccheader";
@@ -869,7 +869,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblfeetype = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblfeetype";
             @__ctrl.@Text = "Fee Type";
             @__ctrl.@Font.@Names = new string[] {
@@ -923,7 +923,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.@ddlfeetype = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "ddlfeetype";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"font-family: Book Antiqua;
                                     height: auto;");
@@ -943,7 +943,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblsem = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblsem";
             @__ctrl.@Text = "Semester";
             return @__ctrl;
@@ -955,7 +955,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txt_sem = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txt_sem";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 20px; width: 124px;");
             @__ctrl.@ReadOnly = true;
@@ -968,7 +968,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cb_sem = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cb_sem";
             @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(124, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.@Text = "Select All";
@@ -982,7 +982,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.@cbl_sem = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbl_sem";
             @__ctrl.@AutoPostBack = true;
             @__ctrl.@SelectedIndexChanged += new global::System.EventHandler(this.@cbl_sem_OnSelectedIndexChanged);
@@ -995,7 +995,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.@panel_sem = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "panel_sem";
             @__ctrl.@CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"width: 150px;
@@ -1022,7 +1022,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.@PopupControlExtender1 = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "PopupControlExtender1";
             @__ctrl.@TargetControlID = "txt_sem";
             @__ctrl.@PopupControlID = "panel_sem";
@@ -1068,7 +1068,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txt_paid = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txt_paid";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 20px; width: 110px;");
             @__ctrl.@ReadOnly = true;
@@ -1081,7 +1081,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@chk_paid = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "chk_paid";
             @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.@Text = "Select All";
@@ -1095,7 +1095,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.@chkl_paid = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "chkl_paid";
             @__ctrl.@AutoPostBack = true;
             @__ctrl.@SelectedIndexChanged += new global::System.EventHandler(this.@chkl_paid_OnSelectedIndexChanged);
@@ -1108,7 +1108,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.@pnl_paid = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "pnl_paid";
             @__ctrl.@CssClass = "multxtpanel multxtpanleheight";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 126px; height: auto;");
@@ -1134,7 +1134,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.@PopupControlExtender6 = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "PopupControlExtender6";
             @__ctrl.@TargetControlID = "txt_paid";
             @__ctrl.@PopupControlID = "pnl_paid";
@@ -1179,7 +1179,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblfyear = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblfyear";
             @__ctrl.@Text = "FinanceYear";
             @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(85, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -1192,7 +1192,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txtfyear = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txtfyear";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 20px; width: 125px;");
             @__ctrl.@CssClass = "Dropdown_Txt_Box";
@@ -1209,7 +1209,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@chkfyear = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "chkfyear";
             @__ctrl.@Text = "Select All";
             @__ctrl.@AutoPostBack = true;
@@ -1222,7 +1222,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.@chklsfyear = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "chklsfyear";
             @__ctrl.@AutoPostBack = true;
             @__ctrl.@SelectedIndexChanged += new global::System.EventHandler(this.@chklsfyear_selected);
@@ -1235,7 +1235,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.@Pfyear = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "Pfyear";
             @__ctrl.@CssClass = "multxtpanel";
             // Width is set as a property here rather than as a style attribute.
@@ -1262,7 +1262,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.@PopupControlExtender10 = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "PopupControlExtender10";
             @__ctrl.@TargetControlID = "txtfyear";
             @__ctrl.@PopupControlID = "Pfyear";
@@ -1307,7 +1307,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@checkdicon = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "checkdicon";
             @__ctrl.@Text = "Include Category";
             @__ctrl.@AutoPostBack = true;
@@ -1324,7 +1324,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txtinclude = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txtinclude";
             @__ctrl.@Font.@Names = new string[] {
                     "Book Antiqua"};
@@ -1341,7 +1341,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbinclude = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbinclude";
             @__ctrl.@Text = "Select All";
             @__ctrl.@Font.@Names = new string[] {
@@ -1356,7 +1356,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.@cblinclude = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cblinclude";
             @__ctrl.@Font.@Names = new string[] {
                     "Book Antiqua"};
@@ -1371,7 +1371,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.@pnlinclude = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "pnlinclude";
             @__ctrl.@CssClass = "multxtpanel multxtpanleheight";
             @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(172, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -1397,7 +1397,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.@PopupControlExtender12 = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "PopupControlExtender12";
             @__ctrl.@TargetControlID = "txtinclude";
             @__ctrl.@PopupControlID = "pnlinclude";
@@ -1442,7 +1442,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbdate = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbdate";
             @__ctrl.@Text = "Date";
             @__ctrl.@AutoPostBack = true;
@@ -1455,7 +1455,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lbl_fromdate = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lbl_fromdate";
             @__ctrl.@Text = "From";
             return @__ctrl;
@@ -1466,7 +1466,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txt_fromdate = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txt_fromdate";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 20px; width: 75px;");
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onchange", "return checkDate()");
@@ -1480,7 +1480,7 @@ namespace ASP {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CalendarExtender();
             this.@CalendarExtender1 = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "CalendarExtender1";
             @__ctrl.@TargetControlID = "txt_fromdate";
             // The calendar writes dates as day/month/year, for example 05/03/2024 for the fifth of
@@ -1496,7 +1496,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lbl_todate = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lbl_todate";
             @__ctrl.@Text = "To";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-left: 4px;");
@@ -1508,7 +1508,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txt_todate = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txt_todate";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 20px; width: 75px;");
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onchange", "return checkDate()");
@@ -1520,7 +1520,7 @@ namespace ASP {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CalendarExtender();
             this.@CalendarExtender2 = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "CalendarExtender2";
             @__ctrl.@TargetControlID = "txt_todate";
             // This uses the same dd/MM/yyyy format as the from date, so both ends of the range
@@ -1589,7 +1589,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@chkfeeroll = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "chkfeeroll";
             @__ctrl.@Text = "Fee off the Role";
             @__ctrl.@Font.@Names = new string[] {
@@ -1605,7 +1605,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbbfadm = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbbfadm";
             @__ctrl.@Text = "Before Admission";
             @__ctrl.@Font.@Names = new string[] {
@@ -1618,7 +1618,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbWithoutAdm = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbWithoutAdm";
             @__ctrl.@Text = "Without Admit";
             // cbWithoutAdm starts disabled and is enabled in the browser only when cbbfadm is
@@ -1633,7 +1633,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbbankcheck = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbbankcheck";
             @__ctrl.@Text = "Include Bank";
             @__ctrl.@AutoPostBack = true;
@@ -1650,7 +1650,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txtbankname = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txtbankname";
             // The bank summary is disabled until cbbankcheck is checked and its handler enables
             // it. A disabled box's popup cannot be used.
@@ -1671,7 +1671,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbbank = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbbank";
             @__ctrl.@Text = "Select All";
             @__ctrl.@Font.@Names = new string[] {
@@ -1686,7 +1686,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.@cblbank = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cblbank";
             @__ctrl.@Font.@Names = new string[] {
                     "Book Antiqua"};
@@ -1701,7 +1701,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.@pnlbank = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "pnlbank";
             @__ctrl.@CssClass = "multxtpanel multxtpanleheight";
             @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(172, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -1727,7 +1727,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.@PopupControlExtender8 = @__ctrl;
             @__ctrl.@TemplateControl = this;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "PopupControlExtender8";
             @__ctrl.@TargetControlID = "txtbankname";
             @__ctrl.@PopupControlID = "pnlbank";
@@ -1772,7 +1772,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
             this.@lnkcolorder = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lnkcolorder";
             @__ctrl.@Text = "Column Order";
             @__ctrl.@Click += new global::System.EventHandler(this.@lnkcolorder_Click);
@@ -1784,7 +1784,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbabstract = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbabstract";
             @__ctrl.@Text = "Abstract";
             return @__ctrl;
@@ -1795,7 +1795,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbdegwisetotal = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbdegwisetotal";
             @__ctrl.@Text = "Datewise Total";
             return @__ctrl;
@@ -1806,7 +1806,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbdgreename = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbdgreename";
             @__ctrl.@Text = "Without Date Total";
             return @__ctrl;
@@ -1817,7 +1817,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbdeptName = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbdeptName";
             @__ctrl.@Text = "Degree Name";
             return @__ctrl;
@@ -1828,7 +1828,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cbledgacr = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cbledgacr";
             @__ctrl.@Text = "Ledger Acr";
             // Ledger Acr starts disabled, so it is not posted and reads unchecked until server
@@ -1842,7 +1842,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@Reason = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "Reason";
             @__ctrl.@Text = "Deduct Reason";
             return @__ctrl;
@@ -1853,7 +1853,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@arrear = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "arrear";
             @__ctrl.@Text = "Arrear";
             return @__ctrl;
@@ -1864,7 +1864,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@deptwiseTotal = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "deptwiseTotal";
             @__ctrl.@Text = "Deptwise Total";
             return @__ctrl;
@@ -1907,7 +1907,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
             this.@rbtype = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "rbtype";
             // AutoPostBack is on but no handler is attached, so a change only causes a postback.
             // The selected value is read later, for example when Go is pressed.
@@ -1922,7 +1922,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.@btnGo = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "btnGo";
             @__ctrl.@Text = "Go";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"font-family: Book Antiqua;
@@ -1938,7 +1938,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblcash = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblcash";
             @__ctrl.@Text = "Cash";
             @__ctrl.@Font.@Bold = true;
@@ -1954,7 +1954,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblchq = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblchq";
             @__ctrl.@Text = "Cheque";
             @__ctrl.@Font.@Bold = true;
@@ -1970,7 +1970,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lbldd = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lbldd";
             @__ctrl.@Text = "DD";
             @__ctrl.@Font.@Bold = true;
@@ -1986,7 +1986,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblchal = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblchal";
             @__ctrl.@Text = "Challan";
             @__ctrl.@Font.@Bold = true;
@@ -2002,7 +2002,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblonline = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblonline";
             @__ctrl.@Text = "Online";
             @__ctrl.@Font.@Bold = true;
@@ -2018,7 +2018,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblcard = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblcard";
             @__ctrl.@Text = "Card";
             @__ctrl.@Font.@Bold = true;
@@ -2034,7 +2034,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblneft = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblneft";
             @__ctrl.@Text = "Neft";
             @__ctrl.@Font.@Bold = true;
@@ -2136,7 +2136,7 @@ namespace ASP {
             FarPoint.Web.Spread.FpSpread @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.FpSpread();
             this.@spreadDet = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "spreadDet";
             // The grid is not rendered until server code makes it visible. Anything that reads its
             // cells on postback must first be sure a report was built.
@@ -2156,7 +2156,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblvalidation1 = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblvalidation1";
             @__ctrl.@Font.@Names = new string[] {
                     "Book Antiqua"};
@@ -2174,7 +2174,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblrptname = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblrptname";
             @__ctrl.@Font.@Names = new string[] {
                     "Book Antiqua"};
@@ -2188,7 +2188,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.@txtexcelname = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "txtexcelname";
             @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(180, global::System.Web.UI.WebControls.UnitType.Pixel);
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onkeypress", "display()");
@@ -2201,7 +2201,7 @@ namespace ASP {
             global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
             this.@FilteredTextBoxExtender4 = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "FilteredTextBoxExtender4";
             @__ctrl.@TargetControlID = "txtexcelname";
             // Only letters, digits and the characters "(),.[]_" can be typed into the report name.
@@ -2220,7 +2220,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.@btnExcel = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "btnExcel";
             @__ctrl.@Font.@Names = new string[] {
                     "Book Antiqua"};
@@ -2241,7 +2241,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.@btnprintmasterhed = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "btnprintmasterhed";
             @__ctrl.@Font.@Names = new string[] {
                     "Book Antiqua"};
@@ -2259,7 +2259,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.@btn_print = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "btn_print";
             @__ctrl.@Font.@Names = new string[] {
                     "Book Antiqua"};
@@ -2277,7 +2277,7 @@ namespace ASP {
             ASP.usercontrols_printmaster_ascx @__ctrl;
             @__ctrl = new ASP.usercontrols_printmaster_ascx();
             this.@Printcontrolhed = @__ctrl;
-            ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
+            @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.@ID = "Printcontrolhed";
             // The print settings control is not rendered until server code shows it.
             @__ctrl.@Visible = false;
@@ -2685,7 +2685,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lblcolr = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lblcolr";
             @__ctrl.@Text = "Column Order";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"font-family: Book Antiqua;
@@ -2698,7 +2698,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.@cb_column = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cb_column";
             @__ctrl.@Font.@Bold = true;
             @__ctrl.@Font.@Names = new string[] {
@@ -2714,7 +2714,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.@cblcolumnorder = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "cblcolumnorder";
             @__ctrl.@Height = new global::System.Web.UI.WebControls.Unit(43, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.@Width = new global::System.Web.UI.WebControls.Unit(600, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -2732,7 +2732,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.@btncolorderOK = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "btncolorderOK";
             // If divhide() returns false, the server Click handler is skipped. btncolorderOK_Click
             // only runs when that script returns true.
@@ -2826,7 +2826,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.@lbl_alert = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "lbl_alert";
             @__ctrl.@Text = "";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: Red;");
@@ -2840,7 +2840,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.@btn_errorclose = @__ctrl;
-            @__ctrl.@ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.@ApplyStyleSheetSkin(this);
             @__ctrl.@ID = "btn_errorclose";
             @__ctrl.@CssClass = " textbox btn1 comm";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"height: 28px;
