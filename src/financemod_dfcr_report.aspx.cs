@@ -84,14 +84,14 @@ public partial class DFCR_Report : System.Web.UI.Page
         summarize(list, summary, label);
     }
 
-    protected string[] chosenTexts(CheckBoxList list)
+    protected string[] chosenStrings(CheckBoxList list)
     {
         return list.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => i.Value).ToArray();
     }
 
     protected int[] chosenValues(CheckBoxList list)
     {
-        return chosenTexts(list).Select(v => Convert.ToInt32(v)).ToArray();
+        return chosenStrings(list).Select(v => Convert.ToInt32(v)).ToArray();
     }
 
     protected int college
@@ -120,7 +120,7 @@ public partial class DFCR_Report : System.Web.UI.Page
     protected void bindDepartments()
     {
         fillAll(cbl_dept, cb_dept, txt_dept, "Department", "select d.DEGREE_CODE_INT, d.COURSE_VCH || ' - ' || p.DEPT_NAME_VCH from gen_degreetab d join gen_departmenttab p on p.DEPT_CODE_INT = d.DEPT_CODE_INT where d.COLLEGECODE_INT = @p0 and d.TYPE_VCH = @p1 and d.COURSE_VCH = any(@p2) and exists (select 1 from gen_studenttab s where s.DEGREE_CODE_INT = d.DEGREE_CODE_INT and s.BATCH_YEAR_INT = any(@p3)) order by 2",
-            college, ddltype.SelectedValue, chosenTexts(cbl_degree), chosenValues(cbl_batch));
+            college, ddltype.SelectedValue, chosenStrings(cbl_degree), chosenValues(cbl_batch));
         bindSemesters();
     }
 
@@ -383,7 +383,7 @@ public partial class DFCR_Report : System.Web.UI.Page
             + " as AMOUNT_DB, '' as REASON from FIN_FEEALLOT_TAB x" + joins + " and x.FEEAMOUNT_DB > " + covered;
         string sql = ddlfeetype.SelectedValue == "Paid" ? paid : ddlfeetype.SelectedValue == "Yet To Be Paid" ? due : paid + " union all " + due;
         return dal.GetTable("select * from (" + sql + ") r order by RECEIPT_DT nulls last, DEGREE_CODE_INT, RECEIPTNO_VCH",
-            college, ddltype.SelectedValue, chosenValues(cbl_batch), chosenTexts(cbl_degree), chosenValues(cbl_dept), chosenValues(cbl_sem),
+            college, ddltype.SelectedValue, chosenValues(cbl_batch), chosenStrings(cbl_degree), chosenValues(cbl_dept), chosenValues(cbl_sem),
             ddlstudtype.SelectedValue, level, accounts, chosenValues(chklsfyear), checkdicon.Checked, chosenValues(cblinclude), chkfeeroll.Checked,
             chosenValues(chkl_paid), cbbankcheck.Checked, chosenValues(cblbank), cbdate.Checked, from, to, Convert.ToInt32(rbtype.SelectedValue),
             arrear.Checked, cbbfadm.Checked, cbbfadm.Checked && cbWithoutAdm.Checked);
@@ -490,10 +490,10 @@ public partial class DFCR_Report : System.Web.UI.Page
         Func<IEnumerable<DataRow>, decimal> sum = list => list.Sum(r => Convert.ToDecimal(r["AMOUNT_DB"]));
         for (int n = 0; n < names.Count; n++)
         {
-            List<DataRow> mine = all.Where(r => r[nameColumn].ToString() == names[n]).ToList();
+            List<DataRow> nameRows = all.Where(r => r[nameColumn].ToString() == names[n]).ToList();
             List<string> line = new List<string> { (n + 1).ToString(), names[n] };
-            line.AddRange(modes.Select(m => money(sum(mine.Where(r => r["PAYMODE_VCH"].ToString() == m)))));
-            line.Add(money(sum(mine)));
+            line.AddRange(modes.Select(m => money(sum(nameRows.Where(r => r["PAYMODE_VCH"].ToString() == m)))));
+            line.Add(money(sum(nameRows)));
             lines.Add(line.ToArray());
         }
         List<string> totals = new List<string> { "", "Grand Total" };
