@@ -90,9 +90,7 @@ namespace ASP {
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(33D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(35D, System.Web.UI.WebControls.UnitType.Pixel);
-            System.Web.UI.WebControls.FontInfo fonttemp2 = @__ctrl.Font;
-            string[] fonttemp2names = new string[]{"Book Antiqua"};
-            fonttemp2.Names = fonttemp2names;
+            @__ctrl.Font.Names = new string[]{"Book Antiqua"};
             @__ctrl.CssClass = "textbox textbox1";
             // The "?" button posts back to btnresponspersornbank_Click, which sits alongside the
             // autocomplete as a second way to choose the depositor.
